@@ -49,6 +49,11 @@ namespace JalbeFen
         private void Settings_Init()
         {
             //工程设置上电默认值//going init
+            // Keep this at 300 bytes: the connect path copies settings.Length bytes out of the
+            // device buffer, and the saved logger settings are only loaded when they decode to
+            // exactly 300 bytes.
+            settings = new byte[300];
+            TextBox_SerialNumber.Text = "";
             this.comboBox_LogIntervalHour.SelectedIndexChanged -= new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
             this.comboBox_LogIntervalMin.SelectedIndexChanged -= new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
             this.comboBox_LogIntervalSec.SelectedIndexChanged -= new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
@@ -513,6 +518,7 @@ namespace JalbeFen
         private void SummaryPageInit()
         {
             SummaryDeviceDateTime = DateTime.Now;
+            textBox_SummaryDeviceTime.Text = SummaryDeviceDateTime.ToString("yyyy-MM-dd HH:mm:ss");
 
             textBox_SummaryDeviceStatus.Text = "";
             button_SummaryStopLog.Enabled = false;
