@@ -22,7 +22,9 @@ namespace JalbeFen {
             usbCheckCount++;
             if(usbCheckCount >= 10) {
                 usbCheckCount = 0;
-                chcek_USB_connection();
+                // Mono does not tick a timer again while its own Tick handler runs, so the check,
+                // which may hold the modal read dialog open, runs once this tick has returned.
+                BeginInvoke(new Func<bool>(chcek_USB_connection));
             }
 
             switch(hidcmd.cmd) {
@@ -1400,9 +1402,9 @@ namespace JalbeFen {
             chkPassword.Location = new Point(10, 207);
             chkPassword.Margin = new Padding(5, 3, 5, 3);
             chkPassword.Name = "chkPassword";
-            chkPassword.Size = new Size(84, 18);
+            chkPassword.Size = new Size(180, 18);
             chkPassword.TabIndex = 6;
-            chkPassword.Text = "Password";
+            chkPassword.Text = "Password (6 characters)";
             chkPassword.UseVisualStyleBackColor = true;
             chkPassword.CheckedChanged += chkPassword_CheckedChanged;
             //
@@ -1423,12 +1425,12 @@ namespace JalbeFen {
             Label13.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label13.ForeColor = SystemColors.ActiveCaptionText;
             Label13.ImeMode = ImeMode.NoControl;
-            Label13.Location = new Point(148, 234);
+            Label13.Location = new Point(438, 235);
             Label13.Margin = new Padding(5, 0, 5, 0);
             Label13.Name = "Label13";
-            Label13.Size = new Size(84, 14);
+            Label13.Size = new Size(70, 14);
             Label13.TabIndex = 8;
-            Label13.Text = "6 characters";
+            Label13.Text = "Time Zone";
             //
             // comboBox_TimeZone
             //
@@ -2219,6 +2221,7 @@ namespace JalbeFen {
             // Settings_ButtonSet
             //
             Settings_ButtonSet.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Settings_ButtonSet.ForeColor = SystemColors.ControlText;
             Settings_ButtonSet.Location = new Point(10, 22);
             Settings_ButtonSet.Margin = new Padding(5, 3, 5, 3);
             Settings_ButtonSet.Name = "Settings_ButtonSet";
@@ -2231,6 +2234,7 @@ namespace JalbeFen {
             // Button_Exprot
             //
             Button_Exprot.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Button_Exprot.ForeColor = SystemColors.ControlText;
             Button_Exprot.Location = new Point(130, 22);
             Button_Exprot.Margin = new Padding(5, 3, 5, 3);
             Button_Exprot.Name = "Button_Exprot";
@@ -2243,6 +2247,7 @@ namespace JalbeFen {
             // Button_Improt
             //
             Button_Improt.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Button_Improt.ForeColor = SystemColors.ControlText;
             Button_Improt.Location = new Point(250, 22);
             Button_Improt.Margin = new Padding(5, 3, 5, 3);
             Button_Improt.Name = "Button_Improt";
@@ -3193,6 +3198,7 @@ namespace JalbeFen {
             // button_SummaryStopLog
             //
             button_SummaryStopLog.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button_SummaryStopLog.ForeColor = SystemColors.ControlText;
             button_SummaryStopLog.Location = new Point(5, 534);
             button_SummaryStopLog.Margin = new Padding(5, 3, 5, 3);
             button_SummaryStopLog.Name = "button_SummaryStopLog";
@@ -3205,6 +3211,7 @@ namespace JalbeFen {
             // button_SummaryRealTime
             //
             button_SummaryRealTime.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button_SummaryRealTime.ForeColor = SystemColors.ControlText;
             button_SummaryRealTime.Location = new Point(135, 534);
             button_SummaryRealTime.Margin = new Padding(5, 3, 5, 3);
             button_SummaryRealTime.Name = "button_SummaryRealTime";
@@ -3217,6 +3224,7 @@ namespace JalbeFen {
             // button_SummaryFormatDevice
             //
             button_SummaryFormatDevice.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button_SummaryFormatDevice.ForeColor = SystemColors.ControlText;
             button_SummaryFormatDevice.Location = new Point(265, 534);
             button_SummaryFormatDevice.Margin = new Padding(5, 3, 5, 3);
             button_SummaryFormatDevice.Name = "button_SummaryFormatDevice";
@@ -3428,6 +3436,7 @@ namespace JalbeFen {
             // button_SysconfigFormatDevice
             //
             button_SysconfigFormatDevice.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button_SysconfigFormatDevice.ForeColor = SystemColors.ControlText;
             button_SysconfigFormatDevice.Location = new Point(10, 50);
             button_SysconfigFormatDevice.Margin = new Padding(5, 3, 5, 3);
             button_SysconfigFormatDevice.Name = "button_SysconfigFormatDevice";
@@ -3440,6 +3449,7 @@ namespace JalbeFen {
             // button1
             //
             button1.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button1.ForeColor = SystemColors.ControlText;
             button1.Location = new Point(10, 230);
             button1.Margin = new Padding(5, 3, 5, 3);
             button1.Name = "button1";
@@ -3491,6 +3501,7 @@ namespace JalbeFen {
             //
             button_GraphReadRawData.Enabled = false;
             button_GraphReadRawData.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button_GraphReadRawData.ForeColor = SystemColors.ControlText;
             button_GraphReadRawData.Location = new Point(10, 10);
             button_GraphReadRawData.Margin = new Padding(5, 3, 5, 3);
             button_GraphReadRawData.Name = "button_GraphReadRawData";
@@ -3502,6 +3513,7 @@ namespace JalbeFen {
             // button_GraphSaveTo
             //
             button_GraphSaveTo.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button_GraphSaveTo.ForeColor = SystemColors.ControlText;
             button_GraphSaveTo.Location = new Point(10, 46);
             button_GraphSaveTo.Margin = new Padding(5, 3, 5, 3);
             button_GraphSaveTo.Name = "button_GraphSaveTo";
@@ -3513,6 +3525,7 @@ namespace JalbeFen {
             // button_GraphImportData
             //
             button_GraphImportData.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            button_GraphImportData.ForeColor = SystemColors.ControlText;
             button_GraphImportData.Location = new Point(10, 82);
             button_GraphImportData.Margin = new Padding(5, 3, 5, 3);
             button_GraphImportData.Name = "button_GraphImportData";
@@ -3577,6 +3590,7 @@ namespace JalbeFen {
             tabControl1.Controls.Add(tabPage_Summary);
             tabControl1.Dock = DockStyle.Fill;
             tabControl1.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            tabControl1.ForeColor = SystemColors.ControlText;
             tabControl1.Location = new Point(5, 17);
             tabControl1.Name = "tabControl1";
             tabControl1.SelectedIndex = 0;
