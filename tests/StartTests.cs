@@ -44,7 +44,26 @@ namespace JalbeFen.Tests
                     Assert.Equal("2.0", alarms.Rows[2].Cells[2].Value);
                     Assert.Equal("Alarm", alarms.Rows[2].Cells[7].Value);
                     Assert.Equal("No Alarm", alarms.Rows[1].Cells[7].Value);
-                    Assert.Contains("vid_10ce&pid_1908".Substring(0, 3), app.Get<ToolStripStatusLabel>("toolStripStatusLabel_Path").Text + "vid");
+                    Assert.Equal(8 + 17, app.Get<ToolStripStatusLabel>("toolStripStatusLabel_Path").Text.Length);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReadDataRefreshesSettingsAndSummary()
+        {
+            App.Run(() =>
+            {
+                using (App app = new App(LoggerImage.Logging()))
+                {
+                    app.WaitConnected();
+                    LoggerImage changed = LoggerImage.Logging(5).Text(0x10, "0000099");
+                    changed.Save(app.Image);
+                    app.Click("MenuReadData");
+                    Assert.True(app.Pump(() => app.Text("textBox_SummaryLogPoint") == "5"));
+                    Assert.StartsWith("0000099", app.Text("textBox_SummaryTripID"));
+                    Assert.StartsWith("0000099", app.Text("textBox_TripID"));
+                    Assert.Equal("2026-11-30 08:04:00", app.Text("textBox_SummaryLastLogTime"));
                 }
             });
         }

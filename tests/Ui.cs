@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -19,14 +18,30 @@ namespace JalbeFen.Tests
     /// </summary>
     public sealed class App : IDisposable
     {
-        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        private static readonly Control invoker;
 
+        /// <summary>
+        /// One UI thread runs a message loop for the whole test run, as Program's Application.Run
+        /// does: under Mono, timers tick inside modal dialogs only within such a loop.
+        /// </summary>
         static App()
         {
-            Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
-            ui.IsBackground = true;
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
+            Control created = null;
+            using (ManualResetEvent ready = new ManualResetEvent(false))
+            {
+                Thread ui = new Thread(() =>
+                {
+                    created = new Control();
+                    IntPtr handle = created.Handle;
+                    ready.Set();
+                    Application.Run(new ApplicationContext());
+                });
+                ui.IsBackground = true;
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                ready.WaitOne();
+            }
+            invoker = created;
         }
 
         /// <summary>Runs a test body on the UI thread and rethrows what it threw.</summary>
@@ -35,7 +50,7 @@ namespace JalbeFen.Tests
             Exception failure = null;
             using (ManualResetEvent done = new ManualResetEvent(false))
             {
-                work.Add(() => { try { body(); } catch (Exception e) { failure = e; } finally { done.Set(); } });
+                invoker.BeginInvoke(new Action(() => { try { body(); } catch (Exception e) { failure = e; } finally { done.Set(); } }));
                 done.WaitOne();
             }
             if (failure != null) throw new Exception(failure.Message, failure);
@@ -60,22 +75,34 @@ namespace JalbeFen.Tests
             Form.Show();
         }
 
+        private readonly HashSet<Form> answering = new HashSet<Form>();
+
+        /// <summary>
+        /// Answers each open dialog after the watcher's tick: Mono ticks no timer again while its
+        /// own Tick runs, and an answer may open another modal box that needs the watcher.
+        /// </summary>
         private void Answer(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f == Form || !f.Visible || f is Progress || OnDialog(f)) continue;
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                if (text != null)
-                {
-                    Notes.Add((string)text.GetValue(f));
-                    f.Close();
-                }
-                else if (f is MyMessageBox)
-                {
-                    Notes.Add(f.Controls["label_Message"].Text);
-                    ((Button)f.Controls["button_OK"]).PerformClick();
-                }
+                if (f == Form || !f.Visible || f is Progress || !answering.Add(f)) continue;
+                Form.BeginInvoke(new Action(() => { try { Answer(f); } finally { answering.Remove(f); } }));
+            }
+        }
+
+        private void Answer(Form f)
+        {
+            if (!f.Visible || OnDialog(f)) return;
+            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (text != null)
+            {
+                Notes.Add((string)text.GetValue(f));
+                f.Close();
+            }
+            else if (f is MyMessageBox)
+            {
+                Notes.Add(f.Controls["label_Message"].Text);
+                ((Button)f.Controls["button_OK"]).PerformClick();
             }
         }
 
@@ -111,8 +138,38 @@ namespace JalbeFen.Tests
         {
             object item = typeof(formMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Form);
             if (item is ToolStripButton) ((ToolStripButton)item).PerformClick();
-            else if (item is CheckBox) ((CheckBox)item).Checked ^= true;
-            else ((Button)item).PerformClick();
+            else Raise(item, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Raises a control's event as a user's action does (a check box's click toggles it).</summary>
+        public static void Raise(object control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Types one key into a text box; true when the form let it through.</summary>
+        public bool Key(string name, char key)
+        {
+            KeyPressEventArgs e = new KeyPressEventArgs(key);
+            Raise(Get<TextBox>(name), "OnKeyPress", e);
+            return !e.Handled;
+        }
+
+        /// <summary>Answers a file dialog of the form with the given path.</summary>
+        public static bool FileDialog(Form f, string path)
+        {
+            FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (owner == null) return false;
+            object dialog = owner.GetValue(f);
+            Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            ((ComboBox)field("fileNameComboBox")).Text = path;
+            ((Button)field("openSaveButton")).PerformClick();
+            return true;
+        }
+
+        public static string IniPath
+        {
+            get { return Application.StartupPath + @"\\logger.ini"; }
         }
 
         public string Status
