@@ -727,6 +727,99 @@ namespace JalbeFen
 
         }
 
+        //--------------------------------------------------------------
+        //      Graph
+        //--------------------------------------------------------------
+        /// <summary>
+        /// Reads the logger as Read Data does, going on to its logged records, and lists them.
+        /// A failed read or an empty log leaves the list empty.
+        /// </summary>
+        private void button_GraphReadRawData_Click(object sender, EventArgs e)
+        {
+            listView_GraphRawDataList.Items.Clear();
+            graph_data = null;
+            IsGraphRead = true;
+            MenuReadData_Click(sender, e);
+            // The record read clears the flag when it ends; a failed read leaves it set.
+            bool read = !IsGraphRead && graph_data != null;
+            IsGraphRead = false;
+            if (read)
+                GraphRawDataList();
+        }
+
+        /// <summary>
+        /// Lists every record of graph_data: its number, its time and its temperature and
+        /// humidity, both in tenths.
+        /// </summary>
+        private void GraphRawDataList()
+        {
+            int count = (graph_data[0][0x48] << 8) + graph_data[0][0x49];
+            listView_GraphRawDataList.BeginUpdate();
+            listView_GraphRawDataList.Items.Clear();
+            for (int i = 0; i < count; i++)
+            {
+                byte[] read = DataDecode(graph_data[1], i * 8);
+                ListViewItem item = new ListViewItem((i + 1).ToString());
+                if (IsValidDateTime(read, 3))
+                    item.SubItems.Add(new DateTime(read[3] + 2000, read[4], read[6], read[7], read[8], read[9]).ToString("yyyy-MM-dd HH:mm:ss"));
+                else
+                    item.SubItems.Add("N/A");
+                double temp = (short)((read[10] << 8) + read[11]) / 10.0;
+                double humi = ((read[12] << 8) + read[13]) / 10.0;
+                item.SubItems.Add(temp.ToString("0.0") + comboBox_TempUnit.Text + "  " + humi.ToString("0.0") + "%RH");
+                listView_GraphRawDataList.Items.Add(item);
+            }
+            listView_GraphRawDataList.EndUpdate();
+        }
+
+        /// <summary>
+        /// Saves what Read Raw Data read (the configuration and summary buffer and the records)
+        /// to a file, the way the settings are exported.
+        /// </summary>
+        private void button_GraphSaveTo_Click(object sender, EventArgs e)
+        {
+            if (graph_data == null)
+            {
+                MessageBox.Show("No Data!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            SaveFileDialog diag = new SaveFileDialog();
+            diag.Filter = "|*.logdata";
+            if (diag.ShowDialog() == DialogResult.OK)
+            {
+                if (IniFiles.WriteIni("GraphData", "Summary", Convert.ToBase64String(graph_data[0]), diag.FileName)
+                    && IniFiles.WriteIni("GraphData", "Records", Convert.ToBase64String(graph_data[1]), diag.FileName))
+                    MessageBox.Show("Export successful!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                else
+                    MessageBox.Show("Export failed!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Opens a file that Save To wrote and lists its records as Read Raw Data does.
+        /// </summary>
+        private void button_GraphImportData_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog diag = new OpenFileDialog();
+            diag.Filter = "|*.logdata";
+            if (diag.ShowDialog() == DialogResult.OK)
+            {
+                byte[] summary = Convert.FromBase64String(IniFiles.ReadIni("GraphData", "Summary", diag.FileName));
+                byte[] records = Convert.FromBase64String(IniFiles.ReadIni("GraphData", "Records", diag.FileName));
+                // The buffer is the one the read fills, and it must hold as many records as it counts.
+                if (summary.Length == 0x32C && records.Length >= ((summary[0x48] << 8) + summary[0x49]) * 8)
+                {
+                    graph_data = new byte[][] { summary, records };
+                    GraphRawDataList();
+                    MessageBox.Show("Import successful!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show("Import failed!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
 
     }
 }

@@ -3509,6 +3509,7 @@ namespace JalbeFen {
             button_GraphReadRawData.TabIndex = 0;
             button_GraphReadRawData.Text = "Read Raw Data";
             button_GraphReadRawData.UseVisualStyleBackColor = true;
+            button_GraphReadRawData.Click += button_GraphReadRawData_Click;
             //
             // button_GraphSaveTo
             //
@@ -3521,6 +3522,7 @@ namespace JalbeFen {
             button_GraphSaveTo.TabIndex = 1;
             button_GraphSaveTo.Text = "Save To";
             button_GraphSaveTo.UseVisualStyleBackColor = true;
+            button_GraphSaveTo.Click += button_GraphSaveTo_Click;
             //
             // button_GraphImportData
             //
@@ -3533,6 +3535,7 @@ namespace JalbeFen {
             button_GraphImportData.TabIndex = 2;
             button_GraphImportData.Text = "Import Data";
             button_GraphImportData.UseVisualStyleBackColor = true;
+            button_GraphImportData.Click += button_GraphImportData_Click;
             //
             // splitContainer1
             //
