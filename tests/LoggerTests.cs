@@ -69,6 +69,7 @@ namespace JalbeFen.Tests
                     Assert.Equal(memory.Skip(0x98).Take(100), ini.Skip(0x98).Take(100));
                     Assert.Equal("0000077", Trip(ini));
                 }
+                File.Delete(App.IniPath);
             });
         }
 
