@@ -754,6 +754,8 @@ namespace JalbeFen
         private void GraphRawDataList()
         {
             int count = (graph_data[0][0x48] << 8) + graph_data[0][0x49];
+            // The unit is the one the data was logged in, read from its own configuration block.
+            object unit = comboBox_TempUnit.Items[(graph_data[0][0x21] & 0x08) > 0 ? 1 : 0];
             listView_GraphRawDataList.BeginUpdate();
             listView_GraphRawDataList.Items.Clear();
             for (int i = 0; i < count; i++)
@@ -766,7 +768,7 @@ namespace JalbeFen
                     item.SubItems.Add("N/A");
                 double temp = (short)((read[10] << 8) + read[11]) / 10.0;
                 double humi = ((read[12] << 8) + read[13]) / 10.0;
-                item.SubItems.Add(temp.ToString("0.0") + comboBox_TempUnit.Text + "  " + humi.ToString("0.0") + "%RH");
+                item.SubItems.Add(temp.ToString("0.0") + unit + "  " + humi.ToString("0.0") + "%RH");
                 listView_GraphRawDataList.Items.Add(item);
             }
             listView_GraphRawDataList.EndUpdate();

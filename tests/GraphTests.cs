@@ -56,9 +56,8 @@ namespace JalbeFen.Tests
                     app.Click("button_GraphSaveTo");
                     Assert.Equal(new[] { "No Data!", "Export successful!" }, app.Notes);
                 }
-                using (App app = new App(LoggerImage.Logging(3)))
+                using (App app = new App(null))
                 {
-                    app.WaitConnected();
                     string answer = file;
                     app.OnDialog = f => App.FileDialog(f, answer);
                     app.Click("button_GraphImportData");
