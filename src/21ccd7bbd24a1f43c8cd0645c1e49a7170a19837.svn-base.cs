@@ -185,7 +185,7 @@ namespace JalbeFen
                 // value may have at most one minus, only in front, and at most one decimal point.
                 int count_1 = (textBox_TempH2.Text.Length - textBox_TempH2.Text.Replace("-", "").Length) / "-".Length;
                 int count_2 = (textBox_TempH2.Text.Length - textBox_TempH2.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempH2.Text == "" || textBox_TempH2.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1)
+                if (textBox_TempH2.Text == "" || textBox_TempH2.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempH2.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempH2.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempH2.Focus();
@@ -210,7 +210,7 @@ namespace JalbeFen
             {
                 int count_1 = (textBox_TempH1.Text.Length - textBox_TempH1.Text.Replace("-", "").Length) / "-".Length;
                 int count_2 = (textBox_TempH1.Text.Length - textBox_TempH1.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempH1.Text == "" || textBox_TempH1.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1)
+                if (textBox_TempH1.Text == "" || textBox_TempH1.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempH1.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempH1.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempH1.Focus();
@@ -233,7 +233,7 @@ namespace JalbeFen
             {
                 int count_1 = (textBox_TempL1.Text.Length - textBox_TempL1.Text.Replace("-", "").Length) / "-".Length;
                 int count_2 = (textBox_TempL1.Text.Length - textBox_TempL1.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempL1.Text == "" || textBox_TempL1.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1)
+                if (textBox_TempL1.Text == "" || textBox_TempL1.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempL1.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempL1.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempL1.Focus();
@@ -256,7 +256,7 @@ namespace JalbeFen
             {
                 int count_1 = (textBox_TempL2.Text.Length - textBox_TempL2.Text.Replace("-", "").Length) / "-".Length;
                 int count_2 = (textBox_TempL2.Text.Length - textBox_TempL2.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempL2.Text == "" || textBox_TempL2.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1)
+                if (textBox_TempL2.Text == "" || textBox_TempL2.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempL2.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempL2.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempL2.Focus();
@@ -304,7 +304,7 @@ namespace JalbeFen
             {
                 int count_1 = (textBox_HumiH.Text.Length - textBox_HumiH.Text.Replace("-", "").Length) / "-".Length;
                 int count_2 = (textBox_HumiH.Text.Length - textBox_HumiH.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_HumiH.Text == "" || textBox_HumiH.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1)
+                if (textBox_HumiH.Text == "" || textBox_HumiH.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_HumiH.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_HumiH.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_HumiH.Focus();
@@ -324,7 +324,7 @@ namespace JalbeFen
             {
                 int count_1 = (textBox_HumiL.Text.Length - textBox_HumiL.Text.Replace("-", "").Length) / "-".Length;
                 int count_2 = (textBox_HumiL.Text.Length - textBox_HumiL.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_HumiL.Text == "" || textBox_HumiL.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1)
+                if (textBox_HumiL.Text == "" || textBox_HumiL.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_HumiL.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_HumiL.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_HumiL.Focus();

@@ -90,6 +90,8 @@ namespace JalbeFen.Tests
                     trip.Text = "0000042";
                     high.Text = "1-2";
                     app.Click("Settings_ButtonSet");
+                    high.Text = "-";
+                    app.Click("Settings_ButtonSet");
                     high.Text = "1.0";
                     app.Click("Settings_ButtonSet");
                     high.Text = "8.0";
@@ -103,6 +105,7 @@ namespace JalbeFen.Tests
                     Assert.Equal(new[]
                     {
                         "Invalid Ship ID!",
+                        "Invalid \"Alarm Value\"!\r\n@: High Alarm 1",
                         "Invalid \"Alarm Value\"!\r\n@: High Alarm 1",
                         "High Alarm 1 must higher than Low Alarm 1",
                         "Password must be 6-character or number!",
