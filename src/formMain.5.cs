@@ -491,9 +491,17 @@ namespace JalbeFen
             diag.Filter = "|*.logcfg";
             if (diag.ShowDialog() == DialogResult.OK)
             {
-                // Convert.FromBase64String throws a FormatException on text that is not valid
-                // Base64, so a malformed file is not caught by the length check below.
-                byte[] settings_tmp = Convert.FromBase64String(IniFiles.ReadIni("LogSettings", "TempLog", diag.FileName.ToString()));
+                // Text that is not valid Base64 is taken as an empty block, which the length check
+                // below rejects.
+                byte[] settings_tmp;
+                try
+                {
+                    settings_tmp = Convert.FromBase64String(IniFiles.ReadIni("LogSettings", "TempLog", diag.FileName.ToString()));
+                }
+                catch (FormatException)
+                {
+                    settings_tmp = new byte[0];
+                }
 
                 // Only a 300-byte block is accepted. Any other length is rejected before the
                 // stored settings are replaced.
