@@ -718,11 +718,13 @@ namespace JalbeFen
 
             string ptCommand = Convert.ToBase64String(ptPtr, 0, 64);
 
-            if (usbHID.WriteUSBHID(ptCommand) != ptCommand)
-                usbHID.WriteUSBHID(ptCommand);
+            if (usbHID.WriteUSBHID(ptCommand) != ptCommand && usbHID.WriteUSBHID(ptCommand) != ptCommand)
+            {
+                MessageBox.Show("Format failed!", "Note", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return;
+            }
             
-            // This message appears after the write calls whatever they returned; no device reply
-            // is awaited here.
+            // This message appears once either write is taken; no device reply is awaited here.
             MessageBox.Show("Success!", "Note", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 
         }

@@ -902,8 +902,9 @@ namespace JalbeFen {
                 }
                 rData[(rData[3] - 1)] = (byte)usum;
                 string HIDData = Convert.ToBase64String(rData, 0, 64);
-                if(usbHID.WriteUSBHID(HIDData) != HIDData) {
-                    usbHID.WriteUSBHID(HIDData);
+                if(usbHID.WriteUSBHID(HIDData) != HIDData && usbHID.WriteUSBHID(HIDData) != HIDData) {
+                    MessageBox.Show("Format failed!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
                 MessageBox.Show("Success!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
