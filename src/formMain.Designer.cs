@@ -24,7 +24,7 @@ namespace JalbeFen {
                 usbCheckCount = 0;
                 // Mono does not tick a timer again while its own Tick handler runs, so the check,
                 // which may hold the modal read dialog open, runs once this tick has returned.
-                BeginInvoke(new Func<bool>(chcek_USB_connection));
+                BeginInvoke(new Func<bool>(check_USB_connection));
             }
 
             switch(hidcmd.cmd) {
@@ -486,8 +486,8 @@ namespace JalbeFen {
 
         private void usbHID_NoConnection() {
             strHid_Device = "";
-            toolStripStatusLabel_conncetion.Text = "Not Connected !";
-            toolStripStatusLabel_conncetion.ForeColor = Color.FromArgb(200, 0, 30);
+            toolStripStatusLabel_connection.Text = "Not Connected !";
+            toolStripStatusLabel_connection.ForeColor = Color.FromArgb(200, 0, 30);
             toolStripStatusLabel_Path.Text = "  Path: ";
             MenuReadData.Enabled = false;
             MenuSettings.Enabled = false;
@@ -496,7 +496,7 @@ namespace JalbeFen {
             panel_Summary.Enabled = false;
 
         }
-        private bool chcek_USB_connection() {
+        private bool check_USB_connection() {
             USBHID Hid = new USBHID();
             ulong usbCount = 0;
             foreach(string device in Hid.GetDeviceList()) {
@@ -686,8 +686,8 @@ namespace JalbeFen {
                                 ProcessForm.ProgressFormCloseEnable = true;
                                 ProcessForm.Close();
 
-                                toolStripStatusLabel_conncetion.Text = "Connected !";
-                                toolStripStatusLabel_conncetion.ForeColor = Color.Black;
+                                toolStripStatusLabel_connection.Text = "Connected !";
+                                toolStripStatusLabel_connection.ForeColor = Color.Black;
                                 toolStripStatusLabel_Path.Text = "  Path: " + strHid_Device.Substring(32, 17);
 
                                 MenuReadData.Enabled = true;
@@ -728,7 +728,7 @@ namespace JalbeFen {
                                     DecodeSummary(Convert.ToBase64String(hidcmd.data,0, hidcmd.data.Length));
 
                                     tabControl_DTU1706.Visible = true;
-                                    tabControl_DTU1706.SelectedTab = tabPag_Summary;
+                                    tabControl_DTU1706.SelectedTab = tabPage_Summary;
 
 
                                 }
@@ -882,7 +882,7 @@ namespace JalbeFen {
         }
 
         private void button_SummaryFormatDevice_Click(object sender, EventArgs e) {
-            if(chcek_USB_connection()) {
+            if(check_USB_connection()) {
                 byte[] rData = new byte[64];
                 rData[0] = 0x55;
                 rData[1] = 0x4e;
@@ -922,8 +922,8 @@ namespace JalbeFen {
             components = new System.ComponentModel.Container();
             pnlSettings = new Panel();
             Settings_ButtonSet = new Button();
-            Button_Exprot = new Button();
-            Button_Improt = new Button();
+            Button_Export = new Button();
+            Button_Import = new Button();
             GroupBox2 = new GroupBox();
             GroupBox1 = new GroupBox();
             TextBox_TripDescription = new TextBox();
@@ -931,15 +931,15 @@ namespace JalbeFen {
             chkPassword = new CheckBox();
             txtPassword = new TextBox();
             CheckBox_AllowLoopRecord = new CheckBox();
-            CheckBox_AllowMutiStart = new CheckBox();
+            CheckBox_AllowMultiStart = new CheckBox();
             CheckBox_AllowTempReport = new CheckBox();
             ComboBox_ProbeType = new ComboBox();
             Label19 = new Label();
             ComboBox_Language = new ComboBox();
             Label18 = new Label();
-            NumericUpDown_HumiCaili = new NumericUpDown();
-            NumericUpDown_TempCaili = new NumericUpDown();
-            Label_HumiCaili = new Label();
+            NumericUpDown_HumiCali = new NumericUpDown();
+            NumericUpDown_TempCali = new NumericUpDown();
+            Label_HumiCali = new Label();
             Label_TempCali = new Label();
             dtpTimingStart = new DateTimePicker();
             cboLogCycle = new ComboBox();
@@ -947,7 +947,7 @@ namespace JalbeFen {
             labTimingStart = new Label();
             CheckBox_SoftWareStop = new CheckBox();
             CheckBox_ManualStop = new CheckBox();
-            radLogCyle = new RadioButton();
+            radLogCycle = new RadioButton();
             Label3 = new Label();
             Label2 = new Label();
             Label8 = new Label();
@@ -972,7 +972,7 @@ namespace JalbeFen {
             comboBox_TimeZone = new ComboBox();
             label27 = new Label();
             label26 = new Label();
-            panel_TmepL2 = new Panel();
+            panel_TempL2 = new Panel();
             textBox_TempL2 = new TextBox();
             ComboBox_TempL2 = new ComboBox();
             comboBox_TempL2_H = new ComboBox();
@@ -982,7 +982,7 @@ namespace JalbeFen {
             label24 = new Label();
             comboBox_TempL2_S = new ComboBox();
             label25 = new Label();
-            panel_TmepL1 = new Panel();
+            panel_TempL1 = new Panel();
             textBox_TempL1 = new TextBox();
             ComboBox_TempL1 = new ComboBox();
             comboBox_TempL1_H = new ComboBox();
@@ -992,7 +992,7 @@ namespace JalbeFen {
             label21 = new Label();
             comboBox_TempL1_S = new ComboBox();
             label22 = new Label();
-            panel_TmepH1 = new Panel();
+            panel_TempH1 = new Panel();
             textBox_TempH1 = new TextBox();
             ComboBox_TempH1 = new ComboBox();
             comboBox_TempH1_H = new ComboBox();
@@ -1002,7 +1002,7 @@ namespace JalbeFen {
             label14 = new Label();
             comboBox_TempH1_S = new ComboBox();
             label15 = new Label();
-            panel_TmepH2 = new Panel();
+            panel_TempH2 = new Panel();
             textBox_TempH2 = new TextBox();
             ComboBox_TempH2 = new ComboBox();
             comboBox_TempH2_H = new ComboBox();
@@ -1044,7 +1044,7 @@ namespace JalbeFen {
             comboBox_LogIntervalSec = new ComboBox();
             textBox_TripID = new TextBox();
             statusStrip = new StatusStrip();
-            toolStripStatusLabel_conncetion = new ToolStripStatusLabel();
+            toolStripStatusLabel_connection = new ToolStripStatusLabel();
             tabControl_DTU1706 = new TabControl();
             tabPage_Settings = new TabPage();
             toolStripStatusLabel_Null = new ToolStripStatusLabel();
@@ -1054,7 +1054,7 @@ namespace JalbeFen {
             panel_LogInterval = new Panel();
             checkBox_TempH2 = new CheckBox();
             panel_StartDelay = new Panel();
-            tabPag_Summary = new TabPage();
+            tabPage_Summary = new TabPage();
             panel_Summary = new Panel();
             groupBox6 = new GroupBox();
             groupBox5 = new GroupBox();
@@ -1086,11 +1086,11 @@ namespace JalbeFen {
             checkBox5 = new CheckBox();
             checkBox_SummaryAllowTempReport = new CheckBox();
             textBox_SummaryProbeType = new TextBox();
-            textBox_SummaryReprotLanguage = new TextBox();
+            textBox_SummaryReportLanguage = new TextBox();
             label50 = new Label();
             label49 = new Label();
             label51 = new Label();
-            textBox_SummaryTimmingStartTime = new TextBox();
+            textBox_SummaryTimingStartTime = new TextBox();
             label55 = new Label();
             label52 = new Label();
             label54 = new Label();
@@ -1169,7 +1169,7 @@ namespace JalbeFen {
             RawDataListIndex = new ColumnHeader();
             RawDataListDateTime = new ColumnHeader();
             RawDataListValue = new ColumnHeader();
-            tabPage_Summary = new TabPage();
+            tabPage_GraphSummary = new TabPage();
             listView_GraphSummary = new ListView();
             columnHeader4 = new ColumnHeader();
             columnHeader5 = new ColumnHeader();
@@ -1193,15 +1193,15 @@ namespace JalbeFen {
             groupBox4.SuspendLayout();
             panel_Alarm.SuspendLayout();
             groupBox_TempAlarm.SuspendLayout();
-            panel_TmepH2.SuspendLayout();
-            panel_TmepH1.SuspendLayout();
-            panel_TmepL1.SuspendLayout();
-            panel_TmepL2.SuspendLayout();
+            panel_TempH2.SuspendLayout();
+            panel_TempH1.SuspendLayout();
+            panel_TempL1.SuspendLayout();
+            panel_TempL2.SuspendLayout();
             groupBox_HumiAlarm.SuspendLayout();
             panel_HumiH.SuspendLayout();
             panel_HumiL.SuspendLayout();
             GroupBox2.SuspendLayout();
-            tabPag_Summary.SuspendLayout();
+            tabPage_Summary.SuspendLayout();
             panel_Summary.SuspendLayout();
             groupBox5.SuspendLayout();
             groupBox6.SuspendLayout();
@@ -1220,9 +1220,9 @@ namespace JalbeFen {
             tabControl1.SuspendLayout();
             tabPage_MarkEventList.SuspendLayout();
             tabPage_RawDataList.SuspendLayout();
-            tabPage_Summary.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_TempCaili)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_HumiCaili)).BeginInit();
+            tabPage_GraphSummary.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_TempCali)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_HumiCali)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(dataGridView_SummaryAlarm)).BeginInit();
             SuspendLayout();
             //
@@ -1270,17 +1270,17 @@ namespace JalbeFen {
             //
             // statusStrip
             //
-            statusStrip.Items.AddRange(new ToolStripItem[] { toolStripStatusLabel_conncetion, toolStripStatusLabel_Null, toolStripStatusLabel_Path });
+            statusStrip.Items.AddRange(new ToolStripItem[] { toolStripStatusLabel_connection, toolStripStatusLabel_Null, toolStripStatusLabel_Path });
             statusStrip.Location = new Point(0, 678);
             statusStrip.Name = "statusStrip";
             statusStrip.Size = new Size(1129, 22);
             statusStrip.TabIndex = 2;
             //
-            // toolStripStatusLabel_conncetion
+            // toolStripStatusLabel_connection
             //
-            toolStripStatusLabel_conncetion.Name = "toolStripStatusLabel_conncetion";
-            toolStripStatusLabel_conncetion.Size = new Size(110, 17);
-            toolStripStatusLabel_conncetion.Text = "Not Connected !";
+            toolStripStatusLabel_connection.Name = "toolStripStatusLabel_connection";
+            toolStripStatusLabel_connection.Size = new Size(110, 17);
+            toolStripStatusLabel_connection.Text = "Not Connected !";
             //
             // toolStripStatusLabel_Null
             //
@@ -1297,7 +1297,7 @@ namespace JalbeFen {
             // tabControl_DTU1706
             //
             tabControl_DTU1706.Controls.Add(tabPage_Settings);
-            tabControl_DTU1706.Controls.Add(tabPag_Summary);
+            tabControl_DTU1706.Controls.Add(tabPage_Summary);
             tabControl_DTU1706.Controls.Add(tabPage_SysConfig);
             tabControl_DTU1706.Controls.Add(tabPage_Graph);
             tabControl_DTU1706.Dock = DockStyle.Fill;
@@ -1529,19 +1529,19 @@ namespace JalbeFen {
             CheckBox_AllowLoopRecord.Text = "Allow Loop Record";
             CheckBox_AllowLoopRecord.UseVisualStyleBackColor = true;
             //
-            // CheckBox_AllowMutiStart
+            // CheckBox_AllowMultiStart
             //
-            CheckBox_AllowMutiStart.AutoSize = true;
-            CheckBox_AllowMutiStart.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            CheckBox_AllowMutiStart.ForeColor = SystemColors.ActiveCaptionText;
-            CheckBox_AllowMutiStart.ImeMode = ImeMode.NoControl;
-            CheckBox_AllowMutiStart.Location = new Point(870, 197);
-            CheckBox_AllowMutiStart.Margin = new Padding(5, 3, 5, 3);
-            CheckBox_AllowMutiStart.Name = "CheckBox_AllowMutiStart";
-            CheckBox_AllowMutiStart.Size = new Size(150, 18);
-            CheckBox_AllowMutiStart.TabIndex = 51;
-            CheckBox_AllowMutiStart.Text = "Allow Multiple Start";
-            CheckBox_AllowMutiStart.UseVisualStyleBackColor = true;
+            CheckBox_AllowMultiStart.AutoSize = true;
+            CheckBox_AllowMultiStart.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            CheckBox_AllowMultiStart.ForeColor = SystemColors.ActiveCaptionText;
+            CheckBox_AllowMultiStart.ImeMode = ImeMode.NoControl;
+            CheckBox_AllowMultiStart.Location = new Point(870, 197);
+            CheckBox_AllowMultiStart.Margin = new Padding(5, 3, 5, 3);
+            CheckBox_AllowMultiStart.Name = "CheckBox_AllowMultiStart";
+            CheckBox_AllowMultiStart.Size = new Size(150, 18);
+            CheckBox_AllowMultiStart.TabIndex = 51;
+            CheckBox_AllowMultiStart.Text = "Allow Multiple Start";
+            CheckBox_AllowMultiStart.UseVisualStyleBackColor = true;
             //
             // CheckBox_AllowTempReport
             //
@@ -1654,10 +1654,10 @@ namespace JalbeFen {
             groupBox_TempAlarm.Controls.Add(label27);
             groupBox_TempAlarm.Controls.Add(label26);
             groupBox_TempAlarm.Controls.Add(label4);
-            groupBox_TempAlarm.Controls.Add(panel_TmepL2);
-            groupBox_TempAlarm.Controls.Add(panel_TmepL1);
-            groupBox_TempAlarm.Controls.Add(panel_TmepH1);
-            groupBox_TempAlarm.Controls.Add(panel_TmepH2);
+            groupBox_TempAlarm.Controls.Add(panel_TempL2);
+            groupBox_TempAlarm.Controls.Add(panel_TempL1);
+            groupBox_TempAlarm.Controls.Add(panel_TempH1);
+            groupBox_TempAlarm.Controls.Add(panel_TempH2);
             groupBox_TempAlarm.Controls.Add(checkBox_TempL2);
             groupBox_TempAlarm.Controls.Add(checkBox_TempL1);
             groupBox_TempAlarm.Controls.Add(checkBox_TempH1);
@@ -1673,21 +1673,21 @@ namespace JalbeFen {
             groupBox_TempAlarm.TabStop = false;
             groupBox_TempAlarm.Text = "Temperature Alarm";
             //
-            // panel_TmepL1
+            // panel_TempL1
             //
-            panel_TmepL1.Controls.Add(textBox_TempL1);
-            panel_TmepL1.Controls.Add(ComboBox_TempL1);
-            panel_TmepL1.Controls.Add(comboBox_TempL1_H);
-            panel_TmepL1.Controls.Add(label20);
-            panel_TmepL1.Controls.Add(comboBox_TempL1_M);
-            panel_TmepL1.Controls.Add(label21);
-            panel_TmepL1.Controls.Add(comboBox_TempL1_S);
-            panel_TmepL1.Controls.Add(label22);
-            panel_TmepL1.Location = new Point(135, 78);
-            panel_TmepL1.Margin = new Padding(5, 3, 5, 3);
-            panel_TmepL1.Name = "panel_TmepL1";
-            panel_TmepL1.Size = new Size(764, 25);
-            panel_TmepL1.TabIndex = 54;
+            panel_TempL1.Controls.Add(textBox_TempL1);
+            panel_TempL1.Controls.Add(ComboBox_TempL1);
+            panel_TempL1.Controls.Add(comboBox_TempL1_H);
+            panel_TempL1.Controls.Add(label20);
+            panel_TempL1.Controls.Add(comboBox_TempL1_M);
+            panel_TempL1.Controls.Add(label21);
+            panel_TempL1.Controls.Add(comboBox_TempL1_S);
+            panel_TempL1.Controls.Add(label22);
+            panel_TempL1.Location = new Point(135, 78);
+            panel_TempL1.Margin = new Padding(5, 3, 5, 3);
+            panel_TempL1.Name = "panel_TempL1";
+            panel_TempL1.Size = new Size(764, 25);
+            panel_TempL1.TabIndex = 54;
             //
             // textBox_TempL1
             //
@@ -1726,21 +1726,21 @@ namespace JalbeFen {
             comboBox_TempL1_H.IntegralHeight = false;
             comboBox_TempL1_H.ImeMode = ImeMode.NoControl;
             //
-            // panel_TmepL2
+            // panel_TempL2
             //
-            panel_TmepL2.Controls.Add(textBox_TempL2);
-            panel_TmepL2.Controls.Add(ComboBox_TempL2);
-            panel_TmepL2.Controls.Add(comboBox_TempL2_H);
-            panel_TmepL2.Controls.Add(label23);
-            panel_TmepL2.Controls.Add(comboBox_TempL2_M);
-            panel_TmepL2.Controls.Add(label24);
-            panel_TmepL2.Controls.Add(comboBox_TempL2_S);
-            panel_TmepL2.Controls.Add(label25);
-            panel_TmepL2.Location = new Point(135, 107);
-            panel_TmepL2.Margin = new Padding(5, 3, 5, 3);
-            panel_TmepL2.Name = "panel_TmepL2";
-            panel_TmepL2.Size = new Size(764, 25);
-            panel_TmepL2.TabIndex = 55;
+            panel_TempL2.Controls.Add(textBox_TempL2);
+            panel_TempL2.Controls.Add(ComboBox_TempL2);
+            panel_TempL2.Controls.Add(comboBox_TempL2_H);
+            panel_TempL2.Controls.Add(label23);
+            panel_TempL2.Controls.Add(comboBox_TempL2_M);
+            panel_TempL2.Controls.Add(label24);
+            panel_TempL2.Controls.Add(comboBox_TempL2_S);
+            panel_TempL2.Controls.Add(label25);
+            panel_TempL2.Location = new Point(135, 107);
+            panel_TempL2.Margin = new Padding(5, 3, 5, 3);
+            panel_TempL2.Name = "panel_TempL2";
+            panel_TempL2.Size = new Size(764, 25);
+            panel_TempL2.TabIndex = 55;
             //
             // textBox_TempL2
             //
@@ -2204,8 +2204,8 @@ namespace JalbeFen {
             //
             // GroupBox2
             //
-            GroupBox2.Controls.Add(Button_Improt);
-            GroupBox2.Controls.Add(Button_Exprot);
+            GroupBox2.Controls.Add(Button_Import);
+            GroupBox2.Controls.Add(Button_Export);
             GroupBox2.Controls.Add(Settings_ButtonSet);
             GroupBox2.Dock = DockStyle.Top;
             GroupBox2.Font = new Font("Verdana", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -2232,31 +2232,31 @@ namespace JalbeFen {
             Settings_ButtonSet.UseVisualStyleBackColor = true;
             Settings_ButtonSet.Click += Settings_ButtonSet_Click;
             //
-            // Button_Exprot
+            // Button_Export
             //
-            Button_Exprot.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            Button_Exprot.ForeColor = SystemColors.ControlText;
-            Button_Exprot.Location = new Point(130, 22);
-            Button_Exprot.Margin = new Padding(5, 3, 5, 3);
-            Button_Exprot.Name = "Button_Exprot";
-            Button_Exprot.Size = new Size(110, 28);
-            Button_Exprot.TabIndex = 1;
-            Button_Exprot.Text = "Export";
-            Button_Exprot.UseVisualStyleBackColor = true;
-            Button_Exprot.Click += Button_Exprot_Click;
+            Button_Export.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Button_Export.ForeColor = SystemColors.ControlText;
+            Button_Export.Location = new Point(130, 22);
+            Button_Export.Margin = new Padding(5, 3, 5, 3);
+            Button_Export.Name = "Button_Export";
+            Button_Export.Size = new Size(110, 28);
+            Button_Export.TabIndex = 1;
+            Button_Export.Text = "Export";
+            Button_Export.UseVisualStyleBackColor = true;
+            Button_Export.Click += Button_Export_Click;
             //
-            // Button_Improt
+            // Button_Import
             //
-            Button_Improt.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            Button_Improt.ForeColor = SystemColors.ControlText;
-            Button_Improt.Location = new Point(250, 22);
-            Button_Improt.Margin = new Padding(5, 3, 5, 3);
-            Button_Improt.Name = "Button_Improt";
-            Button_Improt.Size = new Size(110, 28);
-            Button_Improt.TabIndex = 2;
-            Button_Improt.Text = "Import";
-            Button_Improt.UseVisualStyleBackColor = true;
-            Button_Improt.Click += Button_Improt_Click;
+            Button_Import.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Button_Import.ForeColor = SystemColors.ControlText;
+            Button_Import.Location = new Point(250, 22);
+            Button_Import.Margin = new Padding(5, 3, 5, 3);
+            Button_Import.Name = "Button_Import";
+            Button_Import.Size = new Size(110, 28);
+            Button_Import.TabIndex = 2;
+            Button_Import.Text = "Import";
+            Button_Import.UseVisualStyleBackColor = true;
+            Button_Import.Click += Button_Import_Click;
             InitializeComponentPart2();
             //
             // ComboBox_StartDelayHour
@@ -2268,15 +2268,15 @@ namespace JalbeFen {
             ComboBox_StartDelayHour.Size = new Size(57, 22);
             ComboBox_StartDelayHour.TabIndex = 15;
             //
-            // tabPag_Summary
+            // tabPage_Summary
             //
-            tabPag_Summary.Controls.Add(panel_Summary);
-            tabPag_Summary.Location = new Point(4, 23);
-            tabPag_Summary.Name = "tabPag_Summary";
-            tabPag_Summary.Size = new Size(1121, 626);
-            tabPag_Summary.TabIndex = 1;
-            tabPag_Summary.Text = "Summary";
-            tabPag_Summary.UseVisualStyleBackColor = true;
+            tabPage_Summary.Controls.Add(panel_Summary);
+            tabPage_Summary.Location = new Point(4, 23);
+            tabPage_Summary.Name = "tabPage_Summary";
+            tabPage_Summary.Size = new Size(1121, 626);
+            tabPage_Summary.TabIndex = 1;
+            tabPage_Summary.Text = "Summary";
+            tabPage_Summary.UseVisualStyleBackColor = true;
             //
             // panel_Summary
             //
@@ -2612,15 +2612,15 @@ namespace JalbeFen {
             label57.TabIndex = 26;
             label57.Text = "Timing Start Time";
             //
-            // textBox_SummaryTimmingStartTime
+            // textBox_SummaryTimingStartTime
             //
-            textBox_SummaryTimmingStartTime.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            textBox_SummaryTimmingStartTime.Location = new Point(530, 184);
-            textBox_SummaryTimmingStartTime.Margin = new Padding(5, 3, 5, 3);
-            textBox_SummaryTimmingStartTime.Name = "textBox_SummaryTimmingStartTime";
-            textBox_SummaryTimmingStartTime.ReadOnly = true;
-            textBox_SummaryTimmingStartTime.Size = new Size(205, 22);
-            textBox_SummaryTimmingStartTime.TabIndex = 27;
+            textBox_SummaryTimingStartTime.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textBox_SummaryTimingStartTime.Location = new Point(530, 184);
+            textBox_SummaryTimingStartTime.Margin = new Padding(5, 3, 5, 3);
+            textBox_SummaryTimingStartTime.Name = "textBox_SummaryTimingStartTime";
+            textBox_SummaryTimingStartTime.ReadOnly = true;
+            textBox_SummaryTimingStartTime.Size = new Size(205, 22);
+            textBox_SummaryTimingStartTime.TabIndex = 27;
             //
             // checkBox_SummaryAllowTempReport
             //
@@ -2696,15 +2696,15 @@ namespace JalbeFen {
             label51.TabIndex = 33;
             label51.Text = "Report Language";
             //
-            // textBox_SummaryReprotLanguage
+            // textBox_SummaryReportLanguage
             //
-            textBox_SummaryReprotLanguage.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            textBox_SummaryReprotLanguage.Location = new Point(900, 76);
-            textBox_SummaryReprotLanguage.Margin = new Padding(5, 3, 5, 3);
-            textBox_SummaryReprotLanguage.Name = "textBox_SummaryReprotLanguage";
-            textBox_SummaryReprotLanguage.ReadOnly = true;
-            textBox_SummaryReprotLanguage.Size = new Size(205, 22);
-            textBox_SummaryReprotLanguage.TabIndex = 34;
+            textBox_SummaryReportLanguage.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textBox_SummaryReportLanguage.Location = new Point(900, 76);
+            textBox_SummaryReportLanguage.Margin = new Padding(5, 3, 5, 3);
+            textBox_SummaryReportLanguage.Name = "textBox_SummaryReportLanguage";
+            textBox_SummaryReportLanguage.ReadOnly = true;
+            textBox_SummaryReportLanguage.Size = new Size(205, 22);
+            textBox_SummaryReportLanguage.TabIndex = 34;
             //
             // label55
             //
@@ -2858,14 +2858,14 @@ namespace JalbeFen {
             groupBox5.Controls.Add(label52);
             groupBox5.Controls.Add(textBox_SummaryProbeType);
             groupBox5.Controls.Add(label55);
-            groupBox5.Controls.Add(textBox_SummaryReprotLanguage);
+            groupBox5.Controls.Add(textBox_SummaryReportLanguage);
             groupBox5.Controls.Add(label51);
             groupBox5.Controls.Add(textBox_SummaryTimeZone);
             groupBox5.Controls.Add(label49);
             groupBox5.Controls.Add(textBox_SummaryTempUnit);
             groupBox5.Controls.Add(label50);
             groupBox5.Controls.Add(checkBox_SummaryAllowTempReport);
-            groupBox5.Controls.Add(textBox_SummaryTimmingStartTime);
+            groupBox5.Controls.Add(textBox_SummaryTimingStartTime);
             groupBox5.Controls.Add(label57);
             groupBox5.Controls.Add(textBox_SummaryStopModeActual);
             groupBox5.Controls.Add(label43);
@@ -3591,7 +3591,7 @@ namespace JalbeFen {
             //
             tabControl1.Controls.Add(tabPage_MarkEventList);
             tabControl1.Controls.Add(tabPage_RawDataList);
-            tabControl1.Controls.Add(tabPage_Summary);
+            tabControl1.Controls.Add(tabPage_GraphSummary);
             tabControl1.Dock = DockStyle.Fill;
             tabControl1.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             tabControl1.ForeColor = SystemColors.ControlText;
@@ -3679,15 +3679,15 @@ namespace JalbeFen {
             RawDataListValue.Text = "Value";
             RawDataListValue.Width = 250;
             //
-            // tabPage_Summary
+            // tabPage_GraphSummary
             //
-            tabPage_Summary.Controls.Add(listView_GraphSummary);
-            tabPage_Summary.Location = new Point(4, 23);
-            tabPage_Summary.Name = "tabPage_Summary";
-            tabPage_Summary.Size = new Size(938, 233);
-            tabPage_Summary.TabIndex = 2;
-            tabPage_Summary.Text = "Summary";
-            tabPage_Summary.UseVisualStyleBackColor = true;
+            tabPage_GraphSummary.Controls.Add(listView_GraphSummary);
+            tabPage_GraphSummary.Location = new Point(4, 23);
+            tabPage_GraphSummary.Name = "tabPage_GraphSummary";
+            tabPage_GraphSummary.Size = new Size(938, 233);
+            tabPage_GraphSummary.TabIndex = 2;
+            tabPage_GraphSummary.Text = "Summary";
+            tabPage_GraphSummary.UseVisualStyleBackColor = true;
             //
             // listView_GraphSummary
             //
@@ -3736,8 +3736,8 @@ namespace JalbeFen {
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Temperature & Humidity Data Logger";
             Load += formMain_Load;
-            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_TempCaili)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_HumiCaili)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_TempCali)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(NumericUpDown_HumiCali)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(dataGridView_SummaryAlarm)).EndInit();
             tlstpMenu.ResumeLayout(false);
             tlstpMenu.PerformLayout();
@@ -3761,14 +3761,14 @@ namespace JalbeFen {
             panel_Alarm.ResumeLayout(false);
             groupBox_TempAlarm.ResumeLayout(false);
             groupBox_TempAlarm.PerformLayout();
-            panel_TmepH2.ResumeLayout(false);
-            panel_TmepH2.PerformLayout();
-            panel_TmepH1.ResumeLayout(false);
-            panel_TmepH1.PerformLayout();
-            panel_TmepL1.ResumeLayout(false);
-            panel_TmepL1.PerformLayout();
-            panel_TmepL2.ResumeLayout(false);
-            panel_TmepL2.PerformLayout();
+            panel_TempH2.ResumeLayout(false);
+            panel_TempH2.PerformLayout();
+            panel_TempH1.ResumeLayout(false);
+            panel_TempH1.PerformLayout();
+            panel_TempL1.ResumeLayout(false);
+            panel_TempL1.PerformLayout();
+            panel_TempL2.ResumeLayout(false);
+            panel_TempL2.PerformLayout();
             groupBox_HumiAlarm.ResumeLayout(false);
             groupBox_HumiAlarm.PerformLayout();
             panel_HumiH.ResumeLayout(false);
@@ -3776,7 +3776,7 @@ namespace JalbeFen {
             panel_HumiL.ResumeLayout(false);
             panel_HumiL.PerformLayout();
             GroupBox2.ResumeLayout(false);
-            tabPag_Summary.ResumeLayout(false);
+            tabPage_Summary.ResumeLayout(false);
             panel_Summary.ResumeLayout(false);
             groupBox5.ResumeLayout(false);
             groupBox5.PerformLayout();
@@ -3799,7 +3799,7 @@ namespace JalbeFen {
             tabControl1.ResumeLayout(false);
             tabPage_MarkEventList.ResumeLayout(false);
             tabPage_RawDataList.ResumeLayout(false);
-            tabPage_Summary.ResumeLayout(false);
+            tabPage_GraphSummary.ResumeLayout(false);
             ResumeLayout(false);
             PerformLayout();
         }

@@ -66,7 +66,7 @@ namespace JalbeFen
             if (CheckBox_SoftWareStop.Checked)
                 settings[0x20] |= 0x10;
             //允許多次啟動
-            if (CheckBox_AllowMutiStart.Checked)
+            if (CheckBox_AllowMultiStart.Checked)
                 settings[0x20] |= 0x40;
             //允許暫停
             if (checkBox_AllowPause.Checked)
@@ -164,7 +164,7 @@ namespace JalbeFen
             settings[0x4d] = (byte)dt;
 
             //溫度校正
-            dt = Convert.ToInt32(NumericUpDown_TempCaili.Value * 10);
+            dt = Convert.ToInt32(NumericUpDown_TempCali.Value * 10);
             // Calibration is stored as sign and magnitude in tenths, not as two's complement. Bit
             // 7 of the high byte is the sign. Example: -1.5 becomes 15, so 0x4E = 0x80 and 0x4F =
             // 0x0F.
@@ -183,9 +183,9 @@ namespace JalbeFen
             {
                 // These count the '-' and '.' characters. Together with the IndexOf check below, a
                 // value may have at most one minus, only in front, and at most one decimal point.
-                int count_1 = (textBox_TempH2.Text.Length - textBox_TempH2.Text.Replace("-", "").Length) / "-".Length;
-                int count_2 = (textBox_TempH2.Text.Length - textBox_TempH2.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempH2.Text == "" || textBox_TempH2.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempH2.Text, out _))
+                int minus_count = (textBox_TempH2.Text.Length - textBox_TempH2.Text.Replace("-", "").Length) / "-".Length;
+                int point_count = (textBox_TempH2.Text.Length - textBox_TempH2.Text.Replace(".", "").Length) / ".".Length;
+                if (textBox_TempH2.Text == "" || textBox_TempH2.Text.IndexOf("-") > 0 || minus_count > 1 || point_count > 1 || !double.TryParse(textBox_TempH2.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempH2.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempH2.Focus();
@@ -208,9 +208,9 @@ namespace JalbeFen
             //溫度警報上
             if (checkBox_TempH1.Checked)
             {
-                int count_1 = (textBox_TempH1.Text.Length - textBox_TempH1.Text.Replace("-", "").Length) / "-".Length;
-                int count_2 = (textBox_TempH1.Text.Length - textBox_TempH1.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempH1.Text == "" || textBox_TempH1.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempH1.Text, out _))
+                int minus_count = (textBox_TempH1.Text.Length - textBox_TempH1.Text.Replace("-", "").Length) / "-".Length;
+                int point_count = (textBox_TempH1.Text.Length - textBox_TempH1.Text.Replace(".", "").Length) / ".".Length;
+                if (textBox_TempH1.Text == "" || textBox_TempH1.Text.IndexOf("-") > 0 || minus_count > 1 || point_count > 1 || !double.TryParse(textBox_TempH1.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempH1.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempH1.Focus();
@@ -231,9 +231,9 @@ namespace JalbeFen
             //溫度警報下
             if (checkBox_TempL1.Checked)
             {
-                int count_1 = (textBox_TempL1.Text.Length - textBox_TempL1.Text.Replace("-", "").Length) / "-".Length;
-                int count_2 = (textBox_TempL1.Text.Length - textBox_TempL1.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempL1.Text == "" || textBox_TempL1.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempL1.Text, out _))
+                int minus_count = (textBox_TempL1.Text.Length - textBox_TempL1.Text.Replace("-", "").Length) / "-".Length;
+                int point_count = (textBox_TempL1.Text.Length - textBox_TempL1.Text.Replace(".", "").Length) / ".".Length;
+                if (textBox_TempL1.Text == "" || textBox_TempL1.Text.IndexOf("-") > 0 || minus_count > 1 || point_count > 1 || !double.TryParse(textBox_TempL1.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempL1.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempL1.Focus();
@@ -254,9 +254,9 @@ namespace JalbeFen
             //溫度警報下下
             if (checkBox_TempL2.Checked)
             {
-                int count_1 = (textBox_TempL2.Text.Length - textBox_TempL2.Text.Replace("-", "").Length) / "-".Length;
-                int count_2 = (textBox_TempL2.Text.Length - textBox_TempL2.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_TempL2.Text == "" || textBox_TempL2.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_TempL2.Text, out _))
+                int minus_count = (textBox_TempL2.Text.Length - textBox_TempL2.Text.Replace("-", "").Length) / "-".Length;
+                int point_count = (textBox_TempL2.Text.Length - textBox_TempL2.Text.Replace(".", "").Length) / ".".Length;
+                if (textBox_TempL2.Text == "" || textBox_TempL2.Text.IndexOf("-") > 0 || minus_count > 1 || point_count > 1 || !double.TryParse(textBox_TempL2.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_TempL2.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempL2.Focus();
@@ -275,7 +275,7 @@ namespace JalbeFen
             settings[0x59] = (byte)dt;
 
             //濕度校正
-            dt = Convert.ToInt32(NumericUpDown_HumiCaili.Value * 10);
+            dt = Convert.ToInt32(NumericUpDown_HumiCali.Value * 10);
             // Humidity calibration uses the same signed tenths layout as temperature calibration.
             if (dt < 0) { dt = -dt; settings[0x5E] = 0x80; }
             settings[0x5E] |= (byte)((dt) >> 8);
@@ -302,9 +302,9 @@ namespace JalbeFen
             //湿度报警上
             if (checkBox_HumiH.Checked)
             {
-                int count_1 = (textBox_HumiH.Text.Length - textBox_HumiH.Text.Replace("-", "").Length) / "-".Length;
-                int count_2 = (textBox_HumiH.Text.Length - textBox_HumiH.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_HumiH.Text == "" || textBox_HumiH.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_HumiH.Text, out _))
+                int minus_count = (textBox_HumiH.Text.Length - textBox_HumiH.Text.Replace("-", "").Length) / "-".Length;
+                int point_count = (textBox_HumiH.Text.Length - textBox_HumiH.Text.Replace(".", "").Length) / ".".Length;
+                if (textBox_HumiH.Text == "" || textBox_HumiH.Text.IndexOf("-") > 0 || minus_count > 1 || point_count > 1 || !double.TryParse(textBox_HumiH.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_HumiH.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_HumiH.Focus();
@@ -322,9 +322,9 @@ namespace JalbeFen
             //湿度报警下
             if (checkBox_HumiL.Checked)
             {
-                int count_1 = (textBox_HumiL.Text.Length - textBox_HumiL.Text.Replace("-", "").Length) / "-".Length;
-                int count_2 = (textBox_HumiL.Text.Length - textBox_HumiL.Text.Replace(".", "").Length) / ".".Length;
-                if (textBox_HumiL.Text == "" || textBox_HumiL.Text.IndexOf("-") > 0 || count_1 > 1 || count_2 > 1 || !double.TryParse(textBox_HumiL.Text, out _))
+                int minus_count = (textBox_HumiL.Text.Length - textBox_HumiL.Text.Replace("-", "").Length) / "-".Length;
+                int point_count = (textBox_HumiL.Text.Length - textBox_HumiL.Text.Replace(".", "").Length) / ".".Length;
+                if (textBox_HumiL.Text == "" || textBox_HumiL.Text.IndexOf("-") > 0 || minus_count > 1 || point_count > 1 || !double.TryParse(textBox_HumiL.Text, out _))
                 {
                     MessageBox.Show("Invalid \"Alarm Value\"!\r\n@: " + checkBox_HumiL.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_HumiL.Focus();
@@ -382,9 +382,9 @@ namespace JalbeFen
                 // The ordering checks run after the block is built. Limits must strictly descend:
                 // H2 > H1 > L1 > L2, and humidity high > humidity low. Values are compared in the
                 // same truncated tenths used for encoding.
-                int mtmp = (int)(Convert.ToDouble(textBox_TempH2.Text + " ") * 10);
-                int ntmp = (int)(Convert.ToDouble(textBox_TempH1.Text + " ") * 10);
-                if (mtmp <= ntmp)
+                int upper = (int)(Convert.ToDouble(textBox_TempH2.Text + " ") * 10);
+                int lower = (int)(Convert.ToDouble(textBox_TempH1.Text + " ") * 10);
+                if (upper <= lower)
                 {
                     MessageBox.Show(checkBox_TempH2.Text + " must higher than " + checkBox_TempH1.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempH1.Focus();
@@ -393,9 +393,9 @@ namespace JalbeFen
             }
             if (checkBox_TempH1.Checked)
             {
-                int mtmp = (int)(Convert.ToDouble(textBox_TempH1.Text + " ") * 10);
-                int ntmp = (int)(Convert.ToDouble(textBox_TempL1.Text + " ") * 10);
-                if (mtmp <= ntmp)
+                int upper = (int)(Convert.ToDouble(textBox_TempH1.Text + " ") * 10);
+                int lower = (int)(Convert.ToDouble(textBox_TempL1.Text + " ") * 10);
+                if (upper <= lower)
                 {
                     MessageBox.Show(checkBox_TempH1.Text + " must higher than " + checkBox_TempL1.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempH1.Focus();
@@ -404,9 +404,9 @@ namespace JalbeFen
             }
             if (checkBox_TempL2.Checked)
             {
-                int mtmp = (int)(Convert.ToDouble(textBox_TempL1.Text + " ") * 10);
-                int ntmp = (int)(Convert.ToDouble(textBox_TempL2.Text + " ") * 10);
-                if (mtmp <= ntmp)
+                int upper = (int)(Convert.ToDouble(textBox_TempL1.Text + " ") * 10);
+                int lower = (int)(Convert.ToDouble(textBox_TempL2.Text + " ") * 10);
+                if (upper <= lower)
                 {
                     MessageBox.Show(checkBox_TempL1.Text + " must higher than " + checkBox_TempL2.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_TempL1.Focus();
@@ -415,9 +415,9 @@ namespace JalbeFen
             }
             if (checkBox_HumiH.Checked)
             {
-                int mtmp = (int)(Convert.ToDouble(textBox_HumiH.Text + " ") * 10);
-                int ntmp = (int)(Convert.ToDouble(textBox_HumiL.Text + " ") * 10);
-                if (mtmp <= ntmp)
+                int upper = (int)(Convert.ToDouble(textBox_HumiH.Text + " ") * 10);
+                int lower = (int)(Convert.ToDouble(textBox_HumiL.Text + " ") * 10);
+                if (upper <= lower)
                 {
                     MessageBox.Show(checkBox_HumiH.Text + " must higher than " + checkBox_HumiL.Text, "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox_HumiH.Focus();
@@ -456,7 +456,7 @@ namespace JalbeFen
             comboBox_LogIntervalSec.SelectedIndexChanged -= new System.EventHandler(comboBox_LogInterval_SelectedIndexChanged);
             cboLogCycle.SelectedIndexChanged -= new System.EventHandler(cboLogCycle_SelectedIndexChanged);
             radLogInterval.CheckedChanged -= new System.EventHandler(radLogInterval_CheckedChanged);
-            radLogCyle.CheckedChanged -= new System.EventHandler(radLogCyle_CheckedChanged);
+            radLogCycle.CheckedChanged -= new System.EventHandler(radLogCycle_CheckedChanged);
 
             //序號
             if (include_serial_number == 1)
@@ -534,22 +534,22 @@ namespace JalbeFen
             comboBox_LogIntervalSec.SelectedIndex = (dt % 360) % 6;
 
             //紀錄筆數，小於8192時為紀錄週期
-            int nntmp = (settings[0x44] << 8) + settings[0x45];
+            int record_count = (settings[0x44] << 8) + settings[0x45];
 
             // A record count below 8192 means a fixed logging period was chosen, not a fixed
             // interval.
-            if (nntmp < 8192)
+            if (record_count < 8192)
             {
                 //LOG整個週期
                 radLogInterval.Checked = false;
-                radLogCyle.Checked = true;
+                radLogCycle.Checked = true;
                 panel_LogInterval.Enabled = false;
                 labLogCycle.Visible = false;
                 cboLogCycle.Visible = true;
                 // Interval (10 s units) times record count gives total 10 s units. Dividing by
                 // 8640 units per day gives days. Example: interval 6 (1 min) × 1440 records =
                 // 8640, which is 1 day.
-                dt = dt * nntmp;
+                dt = dt * record_count;
                 dt = dt / 8640;
 
                 for (int i = 1; i < cboLogCycle.Items.Count; i++)
@@ -572,7 +572,7 @@ namespace JalbeFen
             {
                 //纪录周期 Default
                 radLogInterval.Checked = true;
-                radLogCyle.Checked = false;
+                radLogCycle.Checked = false;
                 panel_LogInterval.Enabled = true;
                 labLogCycle.Visible = true;
                 cboLogCycle.Visible = false;
@@ -589,12 +589,12 @@ namespace JalbeFen
             dt = ((settings[0x4E] & 0x7F) << 8) + settings[0x4F];
             if ((settings[0x4E] & 0x80) > 0)
                 dt = -dt;
-            NumericUpDown_TempCaili.Value = (decimal)(dt / 10.0);
+            NumericUpDown_TempCali.Value = (decimal)(dt / 10.0);
             //濕度校正
             dt = ((settings[0x5E] & 0x7F) << 8) + settings[0x5F];
             if ((settings[0x5E] & 0x80) > 0)
                 dt = -dt;
-            NumericUpDown_HumiCaili.Value = (decimal)(dt / 10.0);
+            NumericUpDown_HumiCali.Value = (decimal)(dt / 10.0);
 
             //根據語言更新各標語
             ComboBox_Language.SelectedIndex = settings[0x1D];
@@ -625,9 +625,9 @@ namespace JalbeFen
                 CheckBox_AllowTempReport.Checked = false;
             //允许多次启动
             if ((settings[0x20] & 0x40) > 0)
-                CheckBox_AllowMutiStart.Checked = true;
+                CheckBox_AllowMultiStart.Checked = true;
             else
-                CheckBox_AllowMutiStart.Checked = false;
+                CheckBox_AllowMultiStart.Checked = false;
             //允许LOOP RECORD
             if ((settings[0x1E] & 0x80) > 0)
                 CheckBox_AllowLoopRecord.Checked = true;
@@ -648,7 +648,7 @@ namespace JalbeFen
             if (dt >= 3000)
             {
                 checkBox_TempH2.Checked = false;
-                panel_TmepH2.Enabled = false;
+                panel_TempH2.Enabled = false;
                 textBox_TempH2.Text = "";
                 ComboBox_TempH2.SelectedIndex = 0;
                 comboBox_TempH2_H.SelectedIndex = 0;
@@ -656,7 +656,7 @@ namespace JalbeFen
                 comboBox_TempH2_S.SelectedIndex = 0;
                 //溫度下下
                 checkBox_TempL2.Checked = false;
-                panel_TmepL2.Enabled = false;
+                panel_TempL2.Enabled = false;
                 textBox_TempL2.Text = "";
                 ComboBox_TempL2.SelectedIndex = 0;
                 comboBox_TempL2_H.SelectedIndex = 0;
@@ -671,7 +671,7 @@ namespace JalbeFen
                 checkBox_TempL2.Enabled = true;
 
                 checkBox_TempH2.Checked = true;
-                panel_TmepH2.Enabled = true;
+                panel_TempH2.Enabled = true;
                 textBox_TempH2.Text = (dt / 10.0).ToString("0.0");
                 ComboBox_TempH2.SelectedIndex = (settings[0x22] & 0x02) >> 1;
                 dt = (settings[0x62] << 8) + settings[0x63];
@@ -684,7 +684,7 @@ namespace JalbeFen
                 if ((settings[0x58] & 0x80) > 0) dt = -dt;
 
                 checkBox_TempL2.Checked = true;
-                panel_TmepL2.Enabled = true;
+                panel_TempL2.Enabled = true;
                 textBox_TempL2.Text = (dt / 10.0).ToString("0.0");
                 ComboBox_TempL2.SelectedIndex = (settings[0x22] & 0x10) >> 4;
                 dt = (settings[0x68] << 8) + settings[0x69];
@@ -703,7 +703,7 @@ namespace JalbeFen
                 checkBox_TempL2.Enabled = false;
 
                 checkBox_TempH1.Checked = false;
-                panel_TmepH1.Enabled = false;
+                panel_TempH1.Enabled = false;
                 textBox_TempH1.Text = "";
                 ComboBox_TempH1.SelectedIndex = 0;
                 comboBox_TempH1_H.SelectedIndex = 0;
@@ -711,7 +711,7 @@ namespace JalbeFen
                 comboBox_TempH1_S.SelectedIndex = 0;
                 //溫度下
                 checkBox_TempL1.Checked = false;
-                panel_TmepL1.Enabled = false;
+                panel_TempL1.Enabled = false;
                 textBox_TempL1.Text = "";
                 ComboBox_TempL1.SelectedIndex = 0;
                 comboBox_TempL1_H.SelectedIndex = 0;
@@ -724,7 +724,7 @@ namespace JalbeFen
                 checkBox_TempL2.Enabled = true;
 
                 checkBox_TempH1.Checked = true;
-                panel_TmepH1.Enabled = true;
+                panel_TempH1.Enabled = true;
                 textBox_TempH1.Text = (dt / 10.0).ToString("0.0");
                 ComboBox_TempH1.SelectedIndex = (settings[0x22] & 0x04) >> 2;
                 dt = (settings[0x64] << 8) + settings[0x65];
@@ -736,7 +736,7 @@ namespace JalbeFen
                 if ((settings[0x56] & 0x80) > 0) dt = -dt;
 
                 checkBox_TempL1.Checked = true;
-                panel_TmepL1.Enabled = true;
+                panel_TempL1.Enabled = true;
                 textBox_TempL1.Text = (dt / 10.0).ToString("0.0");
                 ComboBox_TempL1.SelectedIndex = (settings[0x22] & 0x08) >> 3;
                 dt = (settings[0x66] << 8) + settings[0x67];
@@ -802,7 +802,7 @@ namespace JalbeFen
             comboBox_LogIntervalSec.SelectedIndexChanged += new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
             cboLogCycle.SelectedIndexChanged += new System.EventHandler(this.cboLogCycle_SelectedIndexChanged);
             radLogInterval.CheckedChanged += new System.EventHandler(this.radLogInterval_CheckedChanged);
-            radLogCyle.CheckedChanged += new System.EventHandler(this.radLogCyle_CheckedChanged);
+            radLogCycle.CheckedChanged += new System.EventHandler(this.radLogCycle_CheckedChanged);
 
             // The method always returns true. Bad data shows up as an exception, not as false.
             return true;
@@ -811,14 +811,14 @@ namespace JalbeFen
         /// <summary>
         /// 溫度高高不設置
         /// </summary>
-        private void AlarmTempHL2ToFault()
+        private void AlarmTempHL2ToDefault()
         {
             //溫度警報上上
             checkBox_TempH2.Checked = false;
             // Unlike the inner pair, the outer pair is also disabled, so it cannot be re-checked
             // until something enables it again.
             checkBox_TempH2.Enabled = false;
-            panel_TmepH2.Enabled = false;
+            panel_TempH2.Enabled = false;
             textBox_TempH2.Text = "";
             ComboBox_TempH2.SelectedIndex = 0;
             comboBox_TempH2_H.SelectedIndex = 0;
@@ -828,7 +828,7 @@ namespace JalbeFen
             //溫度警報下下
             checkBox_TempL2.Checked = false;
             checkBox_TempL2.Enabled = false;
-            panel_TmepL2.Enabled = false;
+            panel_TempL2.Enabled = false;
             textBox_TempL2.Text = "";
             ComboBox_TempL2.SelectedIndex = 0;
             comboBox_TempL2_H.SelectedIndex = 0;
@@ -839,13 +839,13 @@ namespace JalbeFen
         /// <summary>
         /// 溫度高低不設置
         /// </summary>
-        private void AlarmTempHL1ToFault()
+        private void AlarmTempHL1ToDefault()
         {
             //溫度警報上
             checkBox_TempH1.Checked = false;
             // The inner pair stays enabled and can be re-checked, while their panels are disabled.
             checkBox_TempH1.Enabled = true;
-            panel_TmepH1.Enabled = false;
+            panel_TempH1.Enabled = false;
             textBox_TempH1.Text = "";
             ComboBox_TempH1.SelectedIndex = 0;
             comboBox_TempH1_H.SelectedIndex = 0;
@@ -855,7 +855,7 @@ namespace JalbeFen
             //溫度警報下
             checkBox_TempL1.Checked = false;
             checkBox_TempL1.Enabled = true;
-            panel_TmepL1.Enabled = false;
+            panel_TempL1.Enabled = false;
             textBox_TempL1.Text = "";
             ComboBox_TempL1.SelectedIndex = 0;
             comboBox_TempL1_H.SelectedIndex = 0;

@@ -168,19 +168,19 @@ namespace JalbeFen
 			label27.Size = new Size(73, 14);
 			label27.TabIndex = 34;
 			label27.Text = "Allow Time";
-			panel_TmepH1.Controls.Add(textBox_TempH1);
-			panel_TmepH1.Controls.Add(ComboBox_TempH1);
-			panel_TmepH1.Controls.Add(comboBox_TempH1_H);
-			panel_TmepH1.Controls.Add(label12);
-			panel_TmepH1.Controls.Add(comboBox_TempH1_M);
-			panel_TmepH1.Controls.Add(label14);
-			panel_TmepH1.Controls.Add(comboBox_TempH1_S);
-			panel_TmepH1.Controls.Add(label15);
-			panel_TmepH1.Location = new Point(135, 49);
-			panel_TmepH1.Margin = new Padding(5, 3, 5, 3);
-			panel_TmepH1.Name = "panel_TmepH1";
-			panel_TmepH1.Size = new Size(764, 25);
-			panel_TmepH1.TabIndex = 53;
+			panel_TempH1.Controls.Add(textBox_TempH1);
+			panel_TempH1.Controls.Add(ComboBox_TempH1);
+			panel_TempH1.Controls.Add(comboBox_TempH1_H);
+			panel_TempH1.Controls.Add(label12);
+			panel_TempH1.Controls.Add(comboBox_TempH1_M);
+			panel_TempH1.Controls.Add(label14);
+			panel_TempH1.Controls.Add(comboBox_TempH1_S);
+			panel_TempH1.Controls.Add(label15);
+			panel_TempH1.Location = new Point(135, 49);
+			panel_TempH1.Margin = new Padding(5, 3, 5, 3);
+			panel_TempH1.Name = "panel_TempH1";
+			panel_TempH1.Size = new Size(764, 25);
+			panel_TempH1.TabIndex = 53;
 			textBox_TempH1.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			textBox_TempH1.Location = new Point(26, 1);
 			textBox_TempH1.Margin = new Padding(5, 3, 5, 3);
@@ -416,20 +416,20 @@ namespace JalbeFen
 			checkBox_TempL2.Text = "Low Alarm 2";
 			checkBox_TempL2.UseVisualStyleBackColor = true;
 			checkBox_TempL2.Click += checkBox_TempL2_Click;
-			panel_TmepH2.Controls.Add(textBox_TempH2);
-			panel_TmepH2.Controls.Add(ComboBox_TempH2);
-			panel_TmepH2.Controls.Add(comboBox_TempH2_H);
-			panel_TmepH2.Controls.Add(label6);
-			panel_TmepH2.Controls.Add(comboBox_TempH2_M);
-			panel_TmepH2.Controls.Add(checkBox9);
-			panel_TmepH2.Controls.Add(label7);
-			panel_TmepH2.Controls.Add(comboBox_TempH2_S);
-			panel_TmepH2.Controls.Add(label11);
-			panel_TmepH2.Location = new Point(135, 19);
-			panel_TmepH2.Margin = new Padding(5, 3, 5, 3);
-			panel_TmepH2.Name = "panel_TmepH2";
-			panel_TmepH2.Size = new Size(764, 25);
-			panel_TmepH2.TabIndex = 53;
+			panel_TempH2.Controls.Add(textBox_TempH2);
+			panel_TempH2.Controls.Add(ComboBox_TempH2);
+			panel_TempH2.Controls.Add(comboBox_TempH2_H);
+			panel_TempH2.Controls.Add(label6);
+			panel_TempH2.Controls.Add(comboBox_TempH2_M);
+			panel_TempH2.Controls.Add(checkBox9);
+			panel_TempH2.Controls.Add(label7);
+			panel_TempH2.Controls.Add(comboBox_TempH2_S);
+			panel_TempH2.Controls.Add(label11);
+			panel_TempH2.Location = new Point(135, 19);
+			panel_TempH2.Margin = new Padding(5, 3, 5, 3);
+			panel_TempH2.Name = "panel_TempH2";
+			panel_TempH2.Size = new Size(764, 25);
+			panel_TempH2.TabIndex = 53;
 			textBox_TempH2.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			textBox_TempH2.Location = new Point(26, 2);
 			textBox_TempH2.Margin = new Padding(5, 3, 5, 3);
@@ -642,7 +642,7 @@ namespace JalbeFen
 			GroupBox1.Controls.Add(Label13);
 			GroupBox1.Controls.Add(txtPassword);
 			GroupBox1.Controls.Add(CheckBox_AllowLoopRecord);
-			GroupBox1.Controls.Add(CheckBox_AllowMutiStart);
+			GroupBox1.Controls.Add(CheckBox_AllowMultiStart);
 			GroupBox1.Controls.Add(CheckBox_AllowTempReport);
 			GroupBox1.Controls.Add(ComboBox_ProbeType);
 			GroupBox1.Controls.Add(Label19);
@@ -700,10 +700,10 @@ namespace JalbeFen
 			comboBox_TempUnit.Name = "comboBox_TempUnit";
 			comboBox_TempUnit.Size = new Size(110, 22);
 			comboBox_TempUnit.TabIndex = 40;
-			groupBox4.Controls.Add(NumericUpDown_TempCaili);
+			groupBox4.Controls.Add(NumericUpDown_TempCali);
 			groupBox4.Controls.Add(Label_TempCali);
-			groupBox4.Controls.Add(Label_HumiCaili);
-			groupBox4.Controls.Add(NumericUpDown_HumiCaili);
+			groupBox4.Controls.Add(Label_HumiCali);
+			groupBox4.Controls.Add(NumericUpDown_HumiCali);
 			groupBox4.Font = new Font("Verdana", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			groupBox4.Location = new Point(589, 163);
 			groupBox4.Margin = new Padding(5, 3, 5, 3);
@@ -713,34 +713,34 @@ namespace JalbeFen
 			groupBox4.TabIndex = 58;
 			groupBox4.TabStop = false;
 			groupBox4.Text = "Calibration";
-			NumericUpDown_TempCaili.DecimalPlaces = 1;
-			NumericUpDown_TempCaili.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			NumericUpDown_TempCaili.Increment = new decimal(new int[]
+			NumericUpDown_TempCali.DecimalPlaces = 1;
+			NumericUpDown_TempCali.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			NumericUpDown_TempCali.Increment = new decimal(new int[]
 			{
 				1,
 				0,
 				0,
 				65536
 			});
-			NumericUpDown_TempCaili.Location = new Point(8, 38);
-			NumericUpDown_TempCaili.Margin = new Padding(5, 3, 5, 3);
-			NumericUpDown_TempCaili.Maximum = new decimal(new int[]
+			NumericUpDown_TempCali.Location = new Point(8, 38);
+			NumericUpDown_TempCali.Margin = new Padding(5, 3, 5, 3);
+			NumericUpDown_TempCali.Maximum = new decimal(new int[]
 			{
 				5,
 				0,
 				0,
 				0
 			});
-			NumericUpDown_TempCaili.Minimum = new decimal(new int[]
+			NumericUpDown_TempCali.Minimum = new decimal(new int[]
 			{
 				50,
 				0,
 				0,
 				-2147418112
 			});
-			NumericUpDown_TempCaili.Name = "NumericUpDown_TempCaili";
-			NumericUpDown_TempCaili.Size = new Size(240, 22);
-			NumericUpDown_TempCaili.TabIndex = 43;
+			NumericUpDown_TempCali.Name = "NumericUpDown_TempCali";
+			NumericUpDown_TempCali.Size = new Size(240, 22);
+			NumericUpDown_TempCali.TabIndex = 43;
 			Label_TempCali.AutoSize = true;
 			Label_TempCali.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Label_TempCali.ForeColor = SystemColors.ActiveCaptionText;
@@ -751,49 +751,49 @@ namespace JalbeFen
 			Label_TempCali.Size = new Size(159, 14);
 			Label_TempCali.TabIndex = 39;
 			Label_TempCali.Text = "Temperature Calibration";
-			Label_HumiCaili.AutoSize = true;
-			Label_HumiCaili.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			Label_HumiCaili.ForeColor = SystemColors.ActiveCaptionText;
-			Label_HumiCaili.ImeMode = ImeMode.NoControl;
-			Label_HumiCaili.Location = new Point(5, 70);
-			Label_HumiCaili.Margin = new Padding(5, 0, 5, 0);
-			Label_HumiCaili.Name = "Label_HumiCaili";
-			Label_HumiCaili.Size = new Size(133, 14);
-			Label_HumiCaili.TabIndex = 41;
-			Label_HumiCaili.Text = "Humidity Calibration";
-			NumericUpDown_HumiCaili.DecimalPlaces = 1;
-			NumericUpDown_HumiCaili.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			NumericUpDown_HumiCaili.Increment = new decimal(new int[]
+			Label_HumiCali.AutoSize = true;
+			Label_HumiCali.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			Label_HumiCali.ForeColor = SystemColors.ActiveCaptionText;
+			Label_HumiCali.ImeMode = ImeMode.NoControl;
+			Label_HumiCali.Location = new Point(5, 70);
+			Label_HumiCali.Margin = new Padding(5, 0, 5, 0);
+			Label_HumiCali.Name = "Label_HumiCali";
+			Label_HumiCali.Size = new Size(133, 14);
+			Label_HumiCali.TabIndex = 41;
+			Label_HumiCali.Text = "Humidity Calibration";
+			NumericUpDown_HumiCali.DecimalPlaces = 1;
+			NumericUpDown_HumiCali.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			NumericUpDown_HumiCali.Increment = new decimal(new int[]
 			{
 				1,
 				0,
 				0,
 				65536
 			});
-			NumericUpDown_HumiCaili.Location = new Point(8, 89);
-			NumericUpDown_HumiCaili.Margin = new Padding(5, 3, 5, 3);
-			NumericUpDown_HumiCaili.Maximum = new decimal(new int[]
+			NumericUpDown_HumiCali.Location = new Point(8, 89);
+			NumericUpDown_HumiCali.Margin = new Padding(5, 3, 5, 3);
+			NumericUpDown_HumiCali.Maximum = new decimal(new int[]
 			{
 				10,
 				0,
 				0,
 				0
 			});
-			NumericUpDown_HumiCaili.Minimum = new decimal(new int[]
+			NumericUpDown_HumiCali.Minimum = new decimal(new int[]
 			{
 				10,
 				0,
 				0,
 				-2147483648
 			});
-			NumericUpDown_HumiCaili.Name = "NumericUpDown_HumiCaili";
-			NumericUpDown_HumiCaili.Size = new Size(240, 22);
-			NumericUpDown_HumiCaili.TabIndex = 44;
+			NumericUpDown_HumiCali.Name = "NumericUpDown_HumiCali";
+			NumericUpDown_HumiCali.Size = new Size(240, 22);
+			NumericUpDown_HumiCali.TabIndex = 44;
 			groupBox3.Controls.Add(panel_LogInterval);
 			groupBox3.Controls.Add(radLogInterval);
 			groupBox3.Controls.Add(labLogCycle);
 			groupBox3.Controls.Add(cboLogCycle);
-			groupBox3.Controls.Add(radLogCyle);
+			groupBox3.Controls.Add(radLogCycle);
 			groupBox3.Font = new Font("Verdana", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			groupBox3.Location = new Point(589, 16);
 			groupBox3.Margin = new Padding(5, 3, 5, 3);
@@ -1018,19 +1018,19 @@ namespace JalbeFen
 			cboLogCycle.Size = new Size(239, 22);
 			cboLogCycle.TabIndex = 24;
 			cboLogCycle.SelectedIndexChanged += cboLogCycle_SelectedIndexChanged;
-			radLogCyle.AutoSize = true;
-			radLogCyle.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			radLogCyle.ForeColor = SystemColors.ActiveCaptionText;
-			radLogCyle.ImeMode = ImeMode.NoControl;
-			radLogCyle.Location = new Point(8, 79);
-			radLogCyle.Margin = new Padding(5, 3, 5, 3);
-			radLogCyle.Name = "radLogCyle";
-			radLogCyle.Size = new Size(85, 18);
-			radLogCyle.TabIndex = 30;
-			radLogCyle.TabStop = true;
-			radLogCyle.Text = "Log Cycle";
-			radLogCyle.UseVisualStyleBackColor = true;
-			radLogCyle.CheckedChanged += radLogCyle_CheckedChanged;
+			radLogCycle.AutoSize = true;
+			radLogCycle.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			radLogCycle.ForeColor = SystemColors.ActiveCaptionText;
+			radLogCycle.ImeMode = ImeMode.NoControl;
+			radLogCycle.Location = new Point(8, 79);
+			radLogCycle.Margin = new Padding(5, 3, 5, 3);
+			radLogCycle.Name = "radLogCycle";
+			radLogCycle.Size = new Size(85, 18);
+			radLogCycle.TabIndex = 30;
+			radLogCycle.TabStop = true;
+			radLogCycle.Text = "Log Cycle";
+			radLogCycle.UseVisualStyleBackColor = true;
+			radLogCycle.CheckedChanged += radLogCycle_CheckedChanged;
 			label5.AutoSize = true;
 			label5.Font = new Font("Verdana", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			label5.ForeColor = SystemColors.ActiveCaptionText;

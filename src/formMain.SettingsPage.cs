@@ -8,13 +8,13 @@ namespace JalbeFen
 {
     public partial class formMain : Form
     {
-        private void AlarmTempToFault()
+        private void AlarmTempToDefault()
         {
              // The group stays enabled while the two helper calls below reset the alarm levels in
              // order: level 2 first, then level 1.
              groupBox_TempAlarm.Enabled  = true;
-            AlarmTempHL2ToFault();
-            AlarmTempHL1ToFault();
+            AlarmTempHL2ToDefault();
+            AlarmTempHL1ToDefault();
         }
 
 
@@ -23,7 +23,7 @@ namespace JalbeFen
         /// disabled, text cleared and all combo boxes set to index 0. The checkboxes stay enabled
         /// so the user can switch the alarms on again.
         /// </summary>
-        private void AlarmHumiToFault()
+        private void AlarmHumiToDefault()
         {
             ///////disable humi alarm////////////////////
             groupBox_HumiAlarm.Enabled = true;
@@ -81,7 +81,7 @@ namespace JalbeFen
             comboBox_TempUnit.SelectedIndex = 0;
             comboBox_TimeZone.SelectedIndex = 0;
 
-            radLogCyle.Checked = false;
+            radLogCycle.Checked = false;
             cboLogCycle.Visible = false;
             cboLogCycle.SelectedIndex = 0;
             radLogInterval.Checked = true;
@@ -100,15 +100,15 @@ namespace JalbeFen
             txtPassword.Enabled = false;
             CheckBox_CSVEnable.Enabled =false;
             CheckBox_AllowTempReport.Checked = true;
-            CheckBox_AllowMutiStart.Enabled = false;
+            CheckBox_AllowMultiStart.Enabled = false;
             CheckBox_AllowLoopRecord.Checked = false;
 
             checkBox_AllowPause.Enabled = false ;
 
 
-            AlarmTempToFault();
+            AlarmTempToDefault();
 
-            AlarmHumiToFault();
+            AlarmHumiToDefault();
             this.comboBox_LogIntervalHour.SelectedIndexChanged +=new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
             this.comboBox_LogIntervalMin.SelectedIndexChanged +=new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
             this.comboBox_LogIntervalSec.SelectedIndexChanged +=new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
@@ -217,7 +217,7 @@ namespace JalbeFen
             }
         }
 
-        private void radLogCyle_CheckedChanged(object sender, EventArgs e)
+        private void radLogCycle_CheckedChanged(object sender, EventArgs e)
         {
             
             panel_LogInterval.Enabled = false;
@@ -290,8 +290,8 @@ namespace JalbeFen
                 // Level-1 high and low alarms are always turned on together. Level-2 checkboxes
                 // become available only once level 1 is on.
                 checkBox_TempL1.Checked = true;
-                panel_TmepH1.Enabled = true;
-                panel_TmepL1.Enabled = true;
+                panel_TempH1.Enabled = true;
+                panel_TempL1.Enabled = true;
                 checkBox_TempH2.Enabled = true;
                 checkBox_TempL2.Enabled = true;
             }
@@ -299,7 +299,7 @@ namespace JalbeFen
             {
                 // Turning off level 1 resets both levels, so level 2 cannot stay on without level
                 // 1.
-                AlarmTempToFault();         
+                AlarmTempToDefault();         
             }
 
         }
@@ -309,14 +309,14 @@ namespace JalbeFen
             if (checkBox_TempL1.Checked == true)
             {
                 checkBox_TempH1.Checked = true;
-                panel_TmepH1.Enabled = true;
-                panel_TmepL1.Enabled = true;
+                panel_TempH1.Enabled = true;
+                panel_TempL1.Enabled = true;
                 checkBox_TempH2.Enabled = true;
                 checkBox_TempL2.Enabled = true;
             }
             else
             {
-                AlarmTempToFault();              
+                AlarmTempToDefault();              
 
             }
         }
@@ -326,14 +326,14 @@ namespace JalbeFen
             if (checkBox_TempH2.Checked == true)
             {
                 checkBox_TempL2.Checked = true;
-                panel_TmepH2.Enabled = true;
-                panel_TmepL2.Enabled = true;
+                panel_TempH2.Enabled = true;
+                panel_TempL2.Enabled = true;
             }
             else
             {
                 // Only level 2 is reset here. Both level-2 checkboxes are re-enabled afterwards,
                 // so level 2 can be turned on again while level 1 is still on.
-                AlarmTempHL2ToFault();
+                AlarmTempHL2ToDefault();
                 checkBox_TempH2.Enabled = true;
                 checkBox_TempL2.Enabled = true;
             }
@@ -344,12 +344,12 @@ namespace JalbeFen
             if (checkBox_TempL2.Checked == true)
             {
                 checkBox_TempH2.Checked = true;
-                panel_TmepH2.Enabled = true;
-                panel_TmepL2.Enabled = true;
+                panel_TempH2.Enabled = true;
+                panel_TempL2.Enabled = true;
             }
             else
             {
-                AlarmTempHL2ToFault();
+                AlarmTempHL2ToDefault();
                 checkBox_TempH2.Enabled = true;
                 checkBox_TempL2.Enabled = true;
             }
@@ -434,7 +434,7 @@ namespace JalbeFen
         {
 
             //检查设备连接状态
-            if (chcek_USB_connection())
+            if (check_USB_connection())
             {
                 // The settings are encoded with argument 1 before anything is stored. When
                 // encoding fails, nothing is written.
@@ -463,7 +463,7 @@ namespace JalbeFen
 
         // Export some settings to file
         // 导出部分设置
-        private void Button_Exprot_Click(object sender, EventArgs e)
+        private void Button_Export_Click(object sender, EventArgs e)
         {
             // Export encodes with argument 0. The file uses the same INI section and key as
             // logger.ini.
@@ -483,9 +483,9 @@ namespace JalbeFen
             }
         }
 
-        // Improt some settings from file
+        // Import some settings from file
         // 导入部分设置
-        private void Button_Improt_Click(object sender, EventArgs e)
+        private void Button_Import_Click(object sender, EventArgs e)
         {
             OpenFileDialog diag = new OpenFileDialog();
             diag.Filter = "|*.logcfg";
@@ -547,13 +547,13 @@ namespace JalbeFen
 
             textBox_SummaryTempUnit.Text = "";
             textBox_SummaryTimeZone.Text = "";
-            textBox_SummaryReprotLanguage.Text = "";
+            textBox_SummaryReportLanguage.Text = "";
             textBox_SummaryProbeType.Text = "";
             checkBox_SummaryAllowTempReport.Checked = false;
 
             textBox_SummaryLogPoint.Text = "";
             textBox_SummaryLogCycle.Text = "";
-            textBox_SummaryTimmingStartTime.Text = "";
+            textBox_SummaryTimingStartTime.Text = "";
             textBox_SummaryFirstLogTime.Text = "";
             textBox_SummaryLastLogTime.Text = "";
             textBox_SummaryMarkEvent.Text = "";

@@ -265,9 +265,9 @@ namespace JalbeFen
             textBox_SummaryTimeZone.Text = comboBox_TimeZone.Text;
 
             //--------------------------------------------------
-            //      Reprot Language
+            //      Report Language
             //--------------------------------------------------
-            textBox_SummaryReprotLanguage.Text = ComboBox_Language.Text;
+            textBox_SummaryReportLanguage.Text = ComboBox_Language.Text;
 
             //--------------------------------------------------
             //      Probe Type
@@ -288,7 +288,7 @@ namespace JalbeFen
             textBox_SummaryLogPoint.Text = temp.ToString();
 
             //--------------------------------------------------
-            //      Lof Cycle
+            //      Log Cycle
             //--------------------------------------------------
             if (temp > 0)
                 temp--;
@@ -302,16 +302,16 @@ namespace JalbeFen
             textBox_SummaryLogCycle.Text = time_span.Days.ToString() + "D " + time_span.Hours.ToString() + "H " + time_span.Minutes.ToString() + "M " + time_span.Seconds.ToString() + "S";
 
             //--------------------------------------------------
-            //      Timming Start Time
+            //      Timing Start Time
             //--------------------------------------------------
             if (IsValidDateTime(cmd_buf, 48))
             {
                 DateTime date_time = new DateTime(cmd_buf[48] + 2000, cmd_buf[49], cmd_buf[51],
                     cmd_buf[52], cmd_buf[53], cmd_buf[54]);
-                textBox_SummaryTimmingStartTime.Text = date_time.ToString("yyyy-MM-dd HH:mm:ss");
+                textBox_SummaryTimingStartTime.Text = date_time.ToString("yyyy-MM-dd HH:mm:ss");
             }
             else
-                textBox_SummaryTimmingStartTime.Text = "N/A";
+                textBox_SummaryTimingStartTime.Text = "N/A";
 
             //--------------------------------------------------
             //      First Log Time
@@ -691,7 +691,7 @@ namespace JalbeFen
         private void button_SysconfigFormatDevice_Click(object sender, EventArgs e)
         {
             // Nothing is sent when no logger is connected.
-            if (chcek_USB_connection() == false)
+            if (check_USB_connection() == false)
                 return;
             byte[] ptPtr = new byte[64];
 

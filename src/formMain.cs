@@ -27,8 +27,8 @@ namespace JalbeFen
         private System.ComponentModel.IContainer components;
         internal Panel pnlSettings;
         internal Button Settings_ButtonSet;
-        internal Button Button_Exprot;
-        internal Button Button_Improt;
+        internal Button Button_Export;
+        internal Button Button_Import;
         internal GroupBox GroupBox2;
         internal GroupBox GroupBox1;
         internal TextBox TextBox_TripDescription;
@@ -36,15 +36,15 @@ namespace JalbeFen
         internal CheckBox chkPassword;
         internal TextBox txtPassword;
         internal CheckBox CheckBox_AllowLoopRecord;
-        internal CheckBox CheckBox_AllowMutiStart;
+        internal CheckBox CheckBox_AllowMultiStart;
         internal CheckBox CheckBox_AllowTempReport;
         internal ComboBox ComboBox_ProbeType;
         internal Label Label19;
         internal ComboBox ComboBox_Language;
         internal Label Label18;
-        internal NumericUpDown NumericUpDown_HumiCaili;
-        internal NumericUpDown NumericUpDown_TempCaili;
-        internal Label Label_HumiCaili;
+        internal NumericUpDown NumericUpDown_HumiCali;
+        internal NumericUpDown NumericUpDown_TempCali;
+        internal Label Label_HumiCali;
         internal Label Label_TempCali;
         internal DateTimePicker dtpTimingStart;
         internal ComboBox cboLogCycle;
@@ -52,7 +52,7 @@ namespace JalbeFen
         internal Label labTimingStart;
         internal CheckBox CheckBox_SoftWareStop;
         internal CheckBox CheckBox_ManualStop;
-        internal RadioButton radLogCyle;
+        internal RadioButton radLogCycle;
         internal Label Label3;
         internal Label Label2;
         internal Label Label8;
@@ -77,7 +77,7 @@ namespace JalbeFen
         internal ComboBox comboBox_TimeZone;
         internal Label label27;
         internal Label label26;
-        private Panel panel_TmepL2;
+        private Panel panel_TempL2;
         internal TextBox textBox_TempL2;
         internal ComboBox ComboBox_TempL2;
         internal ComboBox comboBox_TempL2_H;
@@ -87,7 +87,7 @@ namespace JalbeFen
         internal Label label24;
         internal ComboBox comboBox_TempL2_S;
         internal Label label25;
-        private Panel panel_TmepL1;
+        private Panel panel_TempL1;
         internal TextBox textBox_TempL1;
         internal ComboBox ComboBox_TempL1;
         internal ComboBox comboBox_TempL1_H;
@@ -97,7 +97,7 @@ namespace JalbeFen
         internal Label label21;
         internal ComboBox comboBox_TempL1_S;
         internal Label label22;
-        private Panel panel_TmepH1;
+        private Panel panel_TempH1;
         internal TextBox textBox_TempH1;
         internal ComboBox ComboBox_TempH1;
         internal ComboBox comboBox_TempH1_H;
@@ -107,7 +107,7 @@ namespace JalbeFen
         internal Label label14;
         internal ComboBox comboBox_TempH1_S;
         internal Label label15;
-        private Panel panel_TmepH2;
+        private Panel panel_TempH2;
         internal TextBox textBox_TempH2;
         internal ComboBox ComboBox_TempH2;
         internal ComboBox comboBox_TempH2_H;
@@ -149,7 +149,7 @@ namespace JalbeFen
         internal ComboBox comboBox_LogIntervalSec;
         internal TextBox textBox_TripID;
         private StatusStrip statusStrip;
-        private ToolStripStatusLabel toolStripStatusLabel_conncetion;
+        private ToolStripStatusLabel toolStripStatusLabel_connection;
         private TabControl tabControl_DTU1706;
         private TabPage tabPage_Settings;
         private ToolStripStatusLabel toolStripStatusLabel_Null;
@@ -159,7 +159,7 @@ namespace JalbeFen
         private Panel panel_LogInterval;
         internal CheckBox checkBox_TempH2;
         private Panel panel_StartDelay;
-        private TabPage tabPag_Summary;
+        private TabPage tabPage_Summary;
         private Panel panel_Summary;
         private GroupBox groupBox6;
         private GroupBox groupBox5;
@@ -191,11 +191,11 @@ namespace JalbeFen
         internal CheckBox checkBox5;
         internal CheckBox checkBox_SummaryAllowTempReport;
         private TextBox textBox_SummaryProbeType;
-        private TextBox textBox_SummaryReprotLanguage;
+        private TextBox textBox_SummaryReportLanguage;
         private Label label50;
         private Label label49;
         private Label label51;
-        private TextBox textBox_SummaryTimmingStartTime;
+        private TextBox textBox_SummaryTimingStartTime;
         private Label label55;
         private Label label52;
         private Label label54;
@@ -274,7 +274,7 @@ namespace JalbeFen
         private ColumnHeader RawDataListIndex;
         private ColumnHeader RawDataListDateTime;
         private ColumnHeader RawDataListValue;
-        private TabPage tabPage_Summary;
+        private TabPage tabPage_GraphSummary;
         private ListView listView_GraphSummary;
         private ColumnHeader columnHeader4;
         private ColumnHeader columnHeader5;
@@ -320,7 +320,7 @@ namespace JalbeFen
        {
            // Read data only starts when a device answers the connection check; otherwise the user
            // sees the error box below.
-           if (this.chcek_USB_connection())
+           if (this.check_USB_connection())
            {
                // A fresh command object is set up for every read so that state from an earlier
                // command never carries over. Its 812-byte buffer receives the read data.
@@ -382,7 +382,7 @@ namespace JalbeFen
        private void MenuSummary_Click(object sender, EventArgs e)
        {
            this.tabControl_DTU1706.Visible = true;
-           this.tabControl_DTU1706.SelectedTab = this.tabPag_Summary;
+           this.tabControl_DTU1706.SelectedTab = this.tabPage_Summary;
            // Same pattern as the settings page: the summary is filled once, on first display, and
            // not refreshed on later clicks.
            if (!this.panel_Summary.Visible)

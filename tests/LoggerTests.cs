@@ -259,12 +259,12 @@ namespace JalbeFen.Tests
                     app.Click("MenuSettings");
                     string answer = file;
                     app.OnDialog = f => App.FileDialog(f, answer);
-                    app.Click("Button_Exprot");
+                    app.Click("Button_Export");
                     app.Get<TextBox>("textBox_TripID").Text = "0000099";
-                    app.Click("Button_Improt");
+                    app.Click("Button_Import");
                     Assert.StartsWith("0000042", app.Text("textBox_TripID"));
                     answer = bad;
-                    app.Click("Button_Improt");
+                    app.Click("Button_Import");
                     Assert.Equal(new[] { "Export successful!", "Import successful!", "Import failed!" }, app.Notes);
                 }
                 File.Delete(file);

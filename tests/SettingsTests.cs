@@ -32,7 +32,7 @@ namespace JalbeFen.Tests
                     app.Get<ComboBox>("comboBox_LogIntervalMin").SelectedIndex = 0;
                     Assert.Equal("10", app.Text("comboBox_LogIntervalSec"));
                     Assert.Equal("0D 22H 45M 10S", app.Text("labLogCycle"));
-                    app.Click("radLogCyle");
+                    app.Click("radLogCycle");
                     Assert.True(app.Get<ComboBox>("cboLogCycle").Visible);
                     Assert.False(app.Get<Panel>("panel_LogInterval").Enabled);
                     app.Get<ComboBox>("cboLogCycle").SelectedIndex = 1;
@@ -47,7 +47,7 @@ namespace JalbeFen.Tests
                     Assert.True(app.Get<CheckBox>("checkBox_TempL2").Enabled);
                     app.Click("checkBox_TempL2");
                     Assert.True(app.Get<CheckBox>("checkBox_TempH2").Checked);
-                    Assert.True(app.Get<Control>("panel_TmepH2").Enabled);
+                    Assert.True(app.Get<Control>("panel_TempH2").Enabled);
                     app.Click("checkBox_HumiL");
                     Assert.False(app.Get<CheckBox>("checkBox_HumiH").Checked);
                     Assert.False(app.Get<Control>("panel_HumiH").Enabled);

@@ -174,7 +174,7 @@ namespace JalbeFen.Tests
 
         public string Status
         {
-            get { return Get<ToolStripStatusLabel>("toolStripStatusLabel_conncetion").Text; }
+            get { return Get<ToolStripStatusLabel>("toolStripStatusLabel_connection").Text; }
         }
 
         /// <summary>Waits for the read that a plugged-in logger starts to land on the Summary page.</summary>
