@@ -31,11 +31,11 @@ namespace JalbeFen {
                 case CMDR_GRAPH:
                 // Send package...
                 // Graph Raw Data frame
-                if(hidcmd.time_out == 100) {
+                if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                     inBuff[0] = 0x55;
                     inBuff[1] = 0x4e;
                     inBuff[3] = 0x0c;
-                    inBuff[4] = 0xd1;
+                    inBuff[4] = CMDR_GRAPH;
                     inBuff[6] = 0x00;
                     inBuff[7] = (byte)((hidcmd.index * 6) >> 8);
                     inBuff[8] = (byte)(hidcmd.index * 6);
@@ -61,7 +61,7 @@ namespace JalbeFen {
                 case CMDW_DEVICE_CFG:
                 switch(hidcmd.index) {
                     case 0:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         pnlSettings.Enabled = false;
                         tlstpMenu.Enabled = false;  //菜单禁用
 
@@ -70,7 +70,7 @@ namespace JalbeFen {
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x3c;
-                        inBuff[4] = 0xd4;
+                        inBuff[4] = CMDW_DEVICE_CFG;
                         inBuff[5] = 0x00;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
@@ -96,13 +96,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 1:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 2
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x3c;
-                        inBuff[4] = 0xd4;
+                        inBuff[4] = CMDW_DEVICE_CFG;
                         inBuff[5] = 0x00;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
@@ -128,14 +128,14 @@ namespace JalbeFen {
                     }
                     break;
                     case 2:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
 
                         // Send package...
                         // Device Settings Raw Data frame 3
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x3b;
-                        inBuff[4] = 0xd4;
+                        inBuff[4] = CMDW_DEVICE_CFG;
                         inBuff[5] = 0x00;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
@@ -161,13 +161,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 3:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 4
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x40;
-                        inBuff[4] = 0xd4;
+                        inBuff[4] = CMDW_DEVICE_CFG;
                         inBuff[5] = 0x00;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
@@ -193,13 +193,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 4:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 5
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x3c;
-                        inBuff[4] = 0xd4;
+                        inBuff[4] = CMDW_DEVICE_CFG;
                         inBuff[5] = 0x00;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
@@ -225,13 +225,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 5:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 6
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x3b;
-                        inBuff[4] = 0xd4;
+                        inBuff[4] = CMDW_DEVICE_CFG;
                         inBuff[5] = 0x00;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
@@ -263,13 +263,13 @@ namespace JalbeFen {
                 // READ...
                 switch(hidcmd.index) {
                     case 0:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 1
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x0c;
-                        inBuff[4] = 0xd3;
+                        inBuff[4] = CMDR_DEVICE_CFG;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
                         inBuff[8] = 0x00;
@@ -291,13 +291,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 1:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 2
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x0c;
-                        inBuff[4] = 0xd3;
+                        inBuff[4] = CMDR_DEVICE_CFG;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
                         inBuff[8] = 0x30;
@@ -319,13 +319,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 2:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 3
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x0c;
-                        inBuff[4] = 0xd3;
+                        inBuff[4] = CMDR_DEVICE_CFG;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
                         inBuff[8] = 0x60;
@@ -347,13 +347,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 3:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 4
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x0c;
-                        inBuff[4] = 0xd3;
+                        inBuff[4] = CMDR_DEVICE_CFG;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
                         inBuff[8] = 0x90;
@@ -375,13 +375,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 4:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 5
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x0c;
-                        inBuff[4] = 0xd3;
+                        inBuff[4] = CMDR_DEVICE_CFG;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
                         inBuff[8] = 0x98;
@@ -403,13 +403,13 @@ namespace JalbeFen {
                     }
                     break;
                     case 5:
-                    if(hidcmd.time_out == 100) {
+                    if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                         // Send package...
                         // Device Settings Raw Data frame 6
                         inBuff[0] = 0x55;
                         inBuff[1] = 0x4e;
                         inBuff[3] = 0x0c;
-                        inBuff[4] = 0xd3;
+                        inBuff[4] = CMDR_DEVICE_CFG;
                         inBuff[6] = 0x00;
                         inBuff[7] = 0x00;
                         inBuff[8] = 0xcc;
@@ -434,12 +434,12 @@ namespace JalbeFen {
                 break;
 
                 case CMDR_USER_CFG:
-                if(hidcmd.time_out == 100) {
+                if(hidcmd.time_out == MyTag.HID_TIME_OUT) {
                     int wf;
                     inBuff[0] = 0x55;
                     inBuff[1] = 0x4e;   //NU DataField
                     inBuff[3] = 0x0c;
-                    inBuff[4] = 0xD5;
+                    inBuff[4] = CMDR_USER_CFG;
                     inBuff[6] = 0x00;
                     uint nIndex = (uint)(hidcmd.index * 48);
                     inBuff[7] = (byte)(nIndex >> 8);
@@ -469,7 +469,7 @@ namespace JalbeFen {
                 break;
 
                 case CMDW_USER_CFG:
-                if(hidcmd.cmd_extend != 6) {
+                if(hidcmd.cmd_extend != MyTag.CMD_REAL_TIME) {
                     hidcmd.time_out--;
                     if(hidcmd.time_out == 0) {
                         hidcmd = new HIDCMD();
@@ -510,7 +510,7 @@ namespace JalbeFen {
                             hidcmd.data = new byte[0x32C];
                             hidcmd.cmd = CMDR_DEVICE_CFG; //读数据设置
                             hidcmd.index = 0;
-                            hidcmd.time_out = 100;
+                            hidcmd.time_out = MyTag.HID_TIME_OUT;
                             button_GraphReadRawData.Enabled = true;
                             ProcessForm = new Progress();
                             ProcessForm.ShowDialog();   //读完重新开启panel
@@ -566,7 +566,7 @@ namespace JalbeFen {
                             graph_data[1][index + i] = inBuff[11 + i];
                         }
                         hidcmd.index++;
-                        hidcmd.time_out = 100;
+                        hidcmd.time_out = MyTag.HID_TIME_OUT;
                         if((hidcmd.index * 6) >= hidcmd.length) {
 
                             hidcmd.cmd = 0;
@@ -582,7 +582,7 @@ namespace JalbeFen {
                         if(inBuff[8] == 0x00) {
                             if(inBuff[11]== 0x01) {  //有硬件反应并且写好之后才   完成固定格式 
                                 hidcmd.index = 1;
-                                hidcmd.time_out = 100;
+                                hidcmd.time_out = MyTag.HID_TIME_OUT;
                             }
                             else {
                                 WriteCFG_Fail();
@@ -591,7 +591,7 @@ namespace JalbeFen {
                         else if(inBuff[8] == 0x30) {
                             if(inBuff[11] == 0x01) {
                                 hidcmd.index = 2;
-                                hidcmd.time_out = 100;
+                                hidcmd.time_out = MyTag.HID_TIME_OUT;
                             }
                             else {
                                 WriteCFG_Fail();
@@ -600,7 +600,7 @@ namespace JalbeFen {
                         else if(inBuff[8] == 0x60) {
                             if(inBuff[11] == 0x01) {
                                 hidcmd.index = 3;
-                                hidcmd.time_out = 100;
+                                hidcmd.time_out = MyTag.HID_TIME_OUT;
                             }
                             else {
                                 WriteCFG_Fail();
@@ -609,7 +609,7 @@ namespace JalbeFen {
                         else if(inBuff[8] == 0x98) {
                             if(inBuff[11] == 0x01) {
                                 hidcmd.index = 4;
-                                hidcmd.time_out = 100;
+                                hidcmd.time_out = MyTag.HID_TIME_OUT;
                             }
                             else {
                                 WriteCFG_Fail();
@@ -618,7 +618,7 @@ namespace JalbeFen {
                         else if(inBuff[8] == 0xCC) {
                             if(inBuff[11] == 0x01) {
                                 hidcmd.index = 5;
-                                hidcmd.time_out = 100;
+                                hidcmd.time_out = MyTag.HID_TIME_OUT;
                             }
                             else {
                                 WriteCFG_Fail();
@@ -639,21 +639,20 @@ namespace JalbeFen {
                             hidcmd.data[inBuff[8] + j] = inBuff[11 + j];
                         }
                         hidcmd.index++;
-                        hidcmd.time_out = 100;
+                        hidcmd.time_out = MyTag.HID_TIME_OUT;
                         if(inBuff[8] == 0xCC) {
                             hidcmd.cmd = CMDR_USER_CFG;
                             hidcmd.index = 0;
-                            hidcmd.time_out = 100;
+                            hidcmd.time_out = MyTag.HID_TIME_OUT;
                         }
                         break;
                         case CMDR_USER_CFG:
                         j = (inBuff[7] << 8) + inBuff[8]; //addr
-                        int dataAdd = 0x12C;  //300
                         for(k = 0; k < inBuff[10]; k++) {
-                            hidcmd.data[dataAdd + j + k] = inBuff[11 + k];
+                            hidcmd.data[MyTag.SETTINGS_LENGTH + j + k] = inBuff[11 + k];
                         }
                         hidcmd.index++;
-                        hidcmd.time_out = 100;
+                        hidcmd.time_out = MyTag.HID_TIME_OUT;
                         if(j == 0x150) {
                             if(IsGraphRead) {
 
@@ -664,7 +663,7 @@ namespace JalbeFen {
                                     graph_data[1] = new byte[(hidcmd.length + 6) * 8];
                                     hidcmd.cmd = CMDR_GRAPH;
                                     hidcmd.index = 0;
-                                    hidcmd.time_out = 100;
+                                    hidcmd.time_out = MyTag.HID_TIME_OUT;
 
                                 }
                                 else {
@@ -704,9 +703,9 @@ namespace JalbeFen {
                                     Settings_Init();
                                     string settingIni = IniFiles.ReadIni("LogSettings", "TempLog", (Application.StartupPath + "\\\\" + "logger.ini"));
                                     byte[] settingbytes = Convert.FromBase64String(settingIni);
-                                    if(settingbytes.Length == 300) {
+                                    if(settingbytes.Length == MyTag.SETTINGS_LENGTH) {
                                         settings = settingbytes;
-                                        DecodeSettings(0);
+                                        DecodeSettings(MyTag.NO_INCLUDE_SERIAL_NUMBER);
                                     }
                                     pnlSettings.Visible = true;
                                 }
@@ -717,7 +716,7 @@ namespace JalbeFen {
                                     }
 
                                     Array.Copy(hidcmd.data, settings, settings.Length);
-                                    DecodeSettings(1);
+                                    DecodeSettings(MyTag.INCLUDE_SERIAL_NUMBER);
 
                                     SettingsPassword = Encoding.Default.GetString(hidcmd.data, 0x80, 6).Replace("\0", "");
                                     if(!panel_Summary.Visible) {
@@ -739,7 +738,7 @@ namespace JalbeFen {
                         break;
 
                         case CMDW_USER_CFG:
-                        if(hidcmd.cmd_extend == 6) {
+                        if(hidcmd.cmd_extend == MyTag.CMD_REAL_TIME) {
                             hidcmd = new HIDCMD();
                             if(inBuff[11] == 0x01) {
                                 int value = ((inBuff[12] & 0x7f) << 8) + inBuff[13];
@@ -769,7 +768,7 @@ namespace JalbeFen {
                                 hidcmd.data = new byte[0x32C];
                                 hidcmd.cmd = CMDR_DEVICE_CFG;
                                 hidcmd.index = 0;
-                                hidcmd.time_out = 100;
+                                hidcmd.time_out = MyTag.HID_TIME_OUT;
                                 ProcessForm = new Progress();
                                 ProcessForm.Show();  //read to settings array.
 
@@ -797,8 +796,8 @@ namespace JalbeFen {
                 rData[0] = 0x55;
                 rData[1] = 0x4e;
                 rData[3] = 0x0d;
-                rData[4] = 0xcd;
-                rData[5] = 0x06;
+                rData[4] = MyTag.EXTEND_CMD;
+                rData[5] = MyTag.CMD_REAL_TIME;
                 rData[6] = 0x00;
                 rData[7] = 0x00;
                 rData[8] = 0x00;
@@ -817,8 +816,8 @@ namespace JalbeFen {
                 }
                 hidcmd = new HIDCMD();
                 hidcmd.cmd = CMDW_USER_CFG;
-                hidcmd.cmd_extend = 6;
-                hidcmd.time_out = 100;
+                hidcmd.cmd_extend = MyTag.CMD_REAL_TIME;
+                hidcmd.time_out = MyTag.HID_TIME_OUT;
             }
         }
 
@@ -887,8 +886,8 @@ namespace JalbeFen {
                 rData[0] = 0x55;
                 rData[1] = 0x4e;
                 rData[3] = 0x0d;
-                rData[4] = 0xcd;
-                rData[5] = 0x01;
+                rData[4] = MyTag.EXTEND_CMD;
+                rData[5] = MyTag.CMD_FORMAT_DEVICE;
                 rData[6] = 0x00;
                 rData[7] = 0x00;
                 rData[8] = 0x00;

@@ -15,14 +15,14 @@ namespace JalbeFen
         {
             // The block is rebuilt from zeros on every call, so any byte or bit not set below goes
             // out as 0. If a later check fails, the half-filled block is still left in the field.
-            settings = new byte[300];
+            settings = new byte[MyTag.SETTINGS_LENGTH];
 
             //沖洗頭
             settings[0] = 0x19;
             settings[1] = 0x08;
 
             //序號
-            if (include_serial_number == 1)
+            if (include_serial_number == MyTag.INCLUDE_SERIAL_NUMBER)
             {
                 // Each character is stored as its low 8 bits, one byte per character, starting at
                 // offset 0x02. The decoder reads back 12 bytes from here.
@@ -151,7 +151,7 @@ namespace JalbeFen
                 // 8192 in 0x44/0x45 marks fixed-interval logging. The decoder treats any count
                 // below 8192 as whole-cycle mode. In cycle mode the value already held in
                 // NumberToBeRecord is sent unchanged.
-                NumberToBeRecord = 8192;
+                NumberToBeRecord = MyTag.MAX_CAPACITY;
             }
             settings[0x44] = (byte)(NumberToBeRecord >> 8);
             settings[0x45] = (byte)NumberToBeRecord;
@@ -459,7 +459,7 @@ namespace JalbeFen
             radLogCycle.CheckedChanged -= new System.EventHandler(radLogCycle_CheckedChanged);
 
             //序號
-            if (include_serial_number == 1)
+            if (include_serial_number == MyTag.INCLUDE_SERIAL_NUMBER)
                 TextBox_SerialNumber.Text = Encoding.Default.GetString(settings, 0x02, 12);
             else
                 TextBox_SerialNumber.Text = "";
@@ -538,7 +538,7 @@ namespace JalbeFen
 
             // A record count below 8192 means a fixed logging period was chosen, not a fixed
             // interval.
-            if (record_count < 8192)
+            if (record_count < MyTag.MAX_CAPACITY)
             {
                 //LOG整個週期
                 radLogInterval.Checked = false;

@@ -52,7 +52,7 @@ namespace JalbeFen
             // Keep this at 300 bytes: the connect path copies settings.Length bytes out of the
             // device buffer, and the saved logger settings are only loaded when they decode to
             // exactly 300 bytes.
-            settings = new byte[300];
+            settings = new byte[MyTag.SETTINGS_LENGTH];
             TextBox_SerialNumber.Text = "";
             this.comboBox_LogIntervalHour.SelectedIndexChanged -= new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
             this.comboBox_LogIntervalMin.SelectedIndexChanged -= new System.EventHandler(this.comboBox_LogInterval_SelectedIndexChanged);
@@ -436,16 +436,16 @@ namespace JalbeFen
             //检查设备连接状态
             if (check_USB_connection())
             {
-                // The settings are encoded with argument 1 before anything is stored. When
+                // The settings are encoded with the serial number before anything is stored. When
                 // encoding fails, nothing is written.
-                if (EncodeSetting(1))
+                if (EncodeSetting(MyTag.INCLUDE_SERIAL_NUMBER))
                 {
                     //写入设置
                     hidcmd = new HIDCMD();
-                    hidcmd.cmd = 212;       //r/w settings
+                    hidcmd.cmd = CMDW_DEVICE_CFG;
                     hidcmd.data = settings; 
                     hidcmd.index = 0;
-                    hidcmd.time_out = 100;
+                    hidcmd.time_out = MyTag.HID_TIME_OUT;
                     // The encoded settings are also written as Base64 to logger.ini in the startup
                     // folder, under the same section and key that export uses.
                     IniFiles.WriteIni("LogSettings", "TempLog", Convert.ToBase64String(settings), Application.StartupPath + @"\\logger.ini");
@@ -465,9 +465,9 @@ namespace JalbeFen
         // 导出部分设置
         private void Button_Export_Click(object sender, EventArgs e)
         {
-            // Export encodes with argument 0. The file uses the same INI section and key as
-            // logger.ini.
-            if (EncodeSetting(0))
+            // Export encodes without the serial number. The file uses the same INI section and key
+            // as logger.ini.
+            if (EncodeSetting(MyTag.NO_INCLUDE_SERIAL_NUMBER))
             {
                 SaveFileDialog diag = new SaveFileDialog();
                 diag.Filter = "|*.logcfg";      //filter 
@@ -505,11 +505,11 @@ namespace JalbeFen
 
                 // Only a 300-byte block is accepted. Any other length is rejected before the
                 // stored settings are replaced.
-                if (settings_tmp.Length == 300)
+                if (settings_tmp.Length == MyTag.SETTINGS_LENGTH)
                 {
                     settings = settings_tmp;
                     //export file include temp calibra para,so don't read it
-                    if (this.DecodeSettings(0) == true)//解码不含温湿度校准数据
+                    if (this.DecodeSettings(MyTag.NO_INCLUDE_SERIAL_NUMBER) == true)//解码不含温湿度校准数据
                         MessageBox.Show("Import successful!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else
                         MessageBox.Show("Import failed!", "Note", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -589,9 +589,8 @@ namespace JalbeFen
             // Byte 3 is the frame length, 13. It sets both how many bytes the checksum covers and
             // where the checksum goes.
             ptPtr[3] = 13;
-            // EXTEND_CMD followed by CMD_STOP_DEVICE.
-            ptPtr[4] = 0xcd;
-            ptPtr[5] = 3;
+            ptPtr[4] = MyTag.EXTEND_CMD;
+            ptPtr[5] = MyTag.CMD_STOP_DEVICE;
             ptPtr[6] = 0;
             ptPtr[7] = 0;
             ptPtr[8] = 0;
@@ -622,8 +621,8 @@ namespace JalbeFen
             // Records the pending extended command and its timeout so that the reply handler can
             // match it.
             hidcmd = new HIDCMD();
-            hidcmd.cmd = 0xcd;
-            hidcmd.time_out = 100;
+            hidcmd.cmd = CMDW_USER_CFG;
+            hidcmd.time_out = MyTag.HID_TIME_OUT;
 
             // Disabling input here prevents a second command from being sent before the reply
             // arrives.
@@ -698,9 +697,9 @@ namespace JalbeFen
             ptPtr[0] = 0x55;
             ptPtr[1] = 0x4e;
             ptPtr[3] = 13;
-            ptPtr[4] = 0xcd;
-            // CMD_FORMAT_DEVICE; byte 11 copies this value.
-            ptPtr[5] = 1;
+            ptPtr[4] = MyTag.EXTEND_CMD;
+            // Byte 11 copies this value.
+            ptPtr[5] = MyTag.CMD_FORMAT_DEVICE;
             ptPtr[6] = 0;
             ptPtr[7] = 0;
             ptPtr[8] = 0;

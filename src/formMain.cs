@@ -288,7 +288,7 @@ namespace JalbeFen
 
         private string strHid_Device = "";
 
-        private byte[] settings = new byte[300];
+        private byte[] settings = new byte[MyTag.SETTINGS_LENGTH];
 
         public string SettingsPassword = "";
 
@@ -328,9 +328,9 @@ namespace JalbeFen
                hidcmd.data = new byte[812];
                // Command code, start index and timeout are the values this read request sends; the
                // index starts at zero.
-               hidcmd.cmd = 0xD3;
+               hidcmd.cmd = CMDR_DEVICE_CFG;
                hidcmd.index = 0;
-               hidcmd.time_out = 100;
+               hidcmd.time_out = MyTag.HID_TIME_OUT;
 
                // The progress dialog is modal, so this handler does not return until the dialog is
                // closed by the read logic.
@@ -438,8 +438,8 @@ namespace JalbeFen
            outData[3] = 0x0D;
 
            // Byte 4 is the command code and byte 5 its parameter. Byte 11 repeats byte 5.
-           outData[4] = 0xCD;
-           outData[5] = 0x02;
+           outData[4] = MyTag.EXTEND_CMD;
+           outData[5] = MyTag.CMD_RESET_DEVICE;
            outData[6] = 0;
            outData[7] = 0;
            outData[8] = 0;
