@@ -497,9 +497,8 @@ namespace JalbeFen {
 
         }
         private bool check_USB_connection() {
-            USBHID Hid = new USBHID();
             ulong usbCount = 0;
-            foreach(string device in Hid.GetDeviceList()) {
+            foreach(string device in new USBHID().GetDeviceList()) {
                 if(device.IndexOf("vid_10ce&pid_1908") > 0)
                 {
                     usbCount++;
@@ -701,8 +700,7 @@ namespace JalbeFen {
                                     tabControl_DTU1706.SelectedTab = tabPage_Settings;
 
                                     Settings_Init();
-                                    string settingIni = IniFiles.ReadIni("LogSettings", "TempLog", (Application.StartupPath + "\\\\" + "logger.ini"));
-                                    byte[] settingbytes = Convert.FromBase64String(settingIni);
+                                    byte[] settingbytes = Convert.FromBase64String(IniFiles.ReadIni("LogSettings", "TempLog", (Application.StartupPath + "\\\\" + "logger.ini")));
                                     if(settingbytes.Length == MyTag.SETTINGS_LENGTH) {
                                         settings = settingbytes;
                                         DecodeSettings(MyTag.NO_INCLUDE_SERIAL_NUMBER);
@@ -746,7 +744,7 @@ namespace JalbeFen {
                                     value = -value;
                                 }
                                 if(RealTimeForm != null) {
-                                    RealTimeForm.SetInformation(((double)(value) / 10.0).ToString("0.0") + comboBox_TempUnit.Text, "Real-time reading ...");
+                                    RealTimeForm.SetInformation((value / 10.0).ToString("0.0") + comboBox_TempUnit.Text, "Real-time reading ...");
                                 }
                             }
                             else {
@@ -849,7 +847,7 @@ namespace JalbeFen {
             read[2] = (byte)((bytes[index + 0] & 0x04) >> 2);
             read[3] = (byte)(bytes[index + 2] & 0x7f);
             read[4] = (byte)((((bytes[index + 2] & 0x80) >> 7) + ((bytes[index + 3] & 0x07) << 1)));
-            read[5] = (byte)(1);
+            read[5] = 1;
             read[6] = (byte)((bytes[index + 3] & 0xf8) >> 3);
             read[7] = (byte)(bytes[index + 4] & 0x1f);
             read[8] = (byte)(bytes[index + 6] & 0x3f);
@@ -915,7 +913,7 @@ namespace JalbeFen {
 
         /// <summary>
         /// Builds the window: the menu, the status bar, the four pages and the two timers that drive
-        /// the device link. The middle of it is InitializeComponentPart2.
+        /// the device link. The middle of it is InitializeSettingsLayout.
         /// </summary>
         private void InitializeComponent() {
             components = new System.ComponentModel.Container();
@@ -2256,7 +2254,7 @@ namespace JalbeFen {
             Button_Import.Text = "Import";
             Button_Import.UseVisualStyleBackColor = true;
             Button_Import.Click += Button_Import_Click;
-            InitializeComponentPart2();
+            InitializeSettingsLayout();
             //
             // ComboBox_StartDelayHour
             //

@@ -26,12 +26,12 @@ namespace JalbeFen
             {
                 // Each character is stored as its low 8 bits, one byte per character, starting at
                 // offset 0x02. The decoder reads back 12 bytes from here.
-                string s_value = TextBox_SerialNumber.Text.ToString();
+                string s_value = TextBox_SerialNumber.Text;
                 for (int i = 0; i < s_value.Length; i++) settings[0x02 + i] = (byte)s_value[i];
             }
 
             //船編號
-            string temp_Value = textBox_TripID.Text.ToString();
+            string temp_Value = textBox_TripID.Text;
             // An empty trip ID stops encoding before anything that depends on it is written.
             if (temp_Value == "")
             {
@@ -359,12 +359,12 @@ namespace JalbeFen
                 }
                 // The password is written only when enabled. Otherwise 0x80 stays zeroed, and the
                 // decoder reads that as "no password".
-                temp_Value = txtPassword.Text.ToString();
+                temp_Value = txtPassword.Text;
                 for (int i = 0; i < temp_Value.Length; i++) settings[0x80 + i] = (byte)temp_Value[i];
             }
 
             //描述
-            temp_Value = TextBox_TripDescription.Text.ToString();
+            temp_Value = TextBox_TripDescription.Text;
             // The description starts at 0x98. The decoder reads 100 bytes back from here.
             for (int i = 0; i < temp_Value.Length; i++) settings[0x98 + i] = (byte)temp_Value[i];
 
@@ -479,7 +479,6 @@ namespace JalbeFen
             else //定時
                 cboStartMode.SelectedIndex = 1;
 
-            // The ordering checks run after the block is built.
             dtpTimingStart.Update();
             int dt;
             if (mode == 0x02) //定時
@@ -510,12 +509,12 @@ namespace JalbeFen
             ComboBox_StartDelayHour.SelectedIndex = dt / 360;
             ComboBox_StartDelayMin.SelectedIndex = (dt % 360) / 6;
             //永久停止
-            if ((byte)(settings[0x20] & 0x08) > 0x00)
+            if ((settings[0x20] & 0x08) > 0x00)
                 CheckBox_ManualStop.Checked = true;
             else
                 CheckBox_ManualStop.Checked = false;
             //軟體停止
-            if ((byte)(settings[0x20] & 0x10) > 0x00)
+            if ((settings[0x20] & 0x10) > 0x00)
                 CheckBox_SoftWareStop.Checked = true;
             else
                 CheckBox_SoftWareStop.Checked = false;

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace JalbeFen
@@ -9,9 +7,10 @@ namespace JalbeFen
 	public partial class formMain : Form
 	{
 		/// <summary>
-		/// Calibration limits decode to temperature -5.0..5, humidity -10..10, step 0.1.
+		/// Lays out the settings page controls for InitializeComponent. Calibration limits decode
+		/// to temperature -5.0..5, humidity -10..10, step 0.1.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeSettingsLayout()
 		{
 			comboBox_TempL1_H.Items.AddRange(new object[]
 			{

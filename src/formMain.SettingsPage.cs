@@ -85,7 +85,7 @@ namespace JalbeFen
             cboLogCycle.Visible = false;
             cboLogCycle.SelectedIndex = 0;
             radLogInterval.Checked = true;
-            panel_LogInterval.Enabled = true; ;
+            panel_LogInterval.Enabled = true;
             comboBox_LogIntervalHour.SelectedIndex = 0;
             comboBox_LogIntervalMin.SelectedIndex = 0;
             comboBox_LogIntervalSec.SelectedIndex = 1;
@@ -496,7 +496,7 @@ namespace JalbeFen
                 byte[] settings_tmp;
                 try
                 {
-                    settings_tmp = Convert.FromBase64String(IniFiles.ReadIni("LogSettings", "TempLog", diag.FileName.ToString()));
+                    settings_tmp = Convert.FromBase64String(IniFiles.ReadIni("LogSettings", "TempLog", diag.FileName));
                 }
                 catch (FormatException)
                 {
